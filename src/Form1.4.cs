@@ -726,7 +726,7 @@ namespace GUI
             // Raised around the serial number write so its change handlers do not send anything to
             // the unit.
             USBClass.FormUpdating = true;
-            SerialNumber.Text = GetSerialNumber(USBClass.SelectedUSBDevice).ToString("d");
+            SerialNumber.Text = GetSerialNumber(USBClass.SelectedUSBDevice).ToString();
             USBClass.FormUpdating = false;
 
             LabelUSBStatus.Text = "Connected - " + USBClass.USBDevicesAttached.ToString("d");
