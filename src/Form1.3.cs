@@ -906,7 +906,7 @@ namespace GUI
                 {
                     // Byte 0 of the report is reset to 0 before each string is written.
                     Buffer.SetByte(USBClass.OutputReport03, 0, 0);
-                    if (StringArray[TransferIdx].Length > 0)
+                    // An empty string is sent as its terminating 0 alone.
                     {
                         for (CharIdx = 0; CharIdx < MAXCONFIGSTRINGSIZE; CharIdx++)
                         {

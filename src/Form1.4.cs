@@ -347,8 +347,9 @@ namespace GUI
             tmpBox.Text = tmpBox.Text.Replace('\"', ' ');
             tmpBox.Text = tmpBox.Text.Replace('\'', ' ');
             tmpBox.Text = tmpBox.Text.Replace('\\', ' ');
-            for (int i = 0; i < tmpBox.Text.Length; i++)
-              USBClass.OutputReport03[3 + i] = (byte)tmpBox.Text[i];
+            // A 0 ends the name, so no part of the previous box's name follows it.
+            for (int i = 0; i <= tmpBox.Text.Length; i++)
+              USBClass.OutputReport03[3 + i] = (i < tmpBox.Text.Length) ? (byte)tmpBox.Text[i] : (byte)0;
 
             USBClass.USBSendReport(USBClass.SelectedUSBDevice); // USB Write	  
 

@@ -43,7 +43,7 @@ namespace GUI.Tests
     /// </summary>
     public sealed class Rig : IDisposable
     {
-        public static readonly string Devices = Path.Combine(Path.GetDirectoryName(typeof(Rig).Assembly.Location), "..", "..", "..", "..", "..", "stubs", "devices");
+        public static readonly string Devices = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Rig).Assembly.CodeBase).LocalPath), "..", "..", "..", "..", "..", "stubs", "devices");
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "gui-tests-" + Guid.NewGuid().ToString("N"));
         public Form1 Form;
         public readonly List<string> Messages = new List<string>();
@@ -81,9 +81,9 @@ namespace GUI.Tests
         }
 
         /// <summary>Calls a Form1 handler as its control's event does.</summary>
-        public void Handle(string handler, object sender = null)
+        public void Handle(string handler, EventArgs e)
         {
-            typeof(Form1).GetMethod(handler, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new[] { sender ?? Form, EventArgs.Empty });
+            typeof(Form1).GetMethod(handler, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { Form, e });
         }
 
         public void Click(Control control)

@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GUI.Tests
+{
+    /// <summary>
+    /// Issue 3: connecting to units and sending every command, read back from the stand-in.
+    /// </summary>
+    public class ConnectionTests
+    {
+        static void Raise(Control control, string method)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        static byte[] Last(Rig rig, byte command)
+        {
+            var sent = rig.Sent().Where(r => r.Item2[1] == command).ToList();
+            Assert.True(sent.Count > 0, "command 0x" + command.ToString("X2") + " was sent");
+            return sent.Last().Item2;
+        }
+
+        [Fact]
+        public void OneUnitConnectsAndShowsItsSerial()
+        {
+            Ui.Run(() =>
+            {
+                using (var rig = new Rig("unit1.cfg").Start("PRO"))
+                {
+                    rig.WaitFor(() => rig.Get<ToolStripStatusLabel>("LabelUSBStatus").Text == "Connected - 1", "connection");
+                    Assert.True(rig.Get<ToolStripButton>("ToolBarSaveButton").Enabled);
+                    Assert.True(rig.Get<GroupBox>("ControlGroup").Enabled);
+                    Assert.Equal("1700000000", rig.Get<ToolStripTextBox>("SerialNumber").Text);
+                }
+            });
+        }
+
+        [Fact]
+        public void UnsetSerialIsGivenTheTimeAndSent()
+        {
+            Ui.Run(() =>
+            {
+                using (var rig = new Rig("unit1.cfg"))
+                {
+                    for (int i = 0; i < 10; i++) rig.Poke("unit1.cfg", 22 + i, (byte)"NOTSET-YET"[i]);
+                    long before = (long)(DateTime.Now - new DateTime(1970, 1, 1).ToLocalTime()).TotalSeconds;
+                    rig.Answer("OK");
+                    rig.Start("PRO");
+                    rig.WaitFor(() => rig.Messages.Count == 1, "the serial message");
+                    byte[] report = Last(rig, 0x80);
+                    long given = long.Parse(Encoding.ASCII.GetString(report, 2, 10));
+                    Assert.InRange(given, before, before + 5);
+                    Assert.Equal(given.ToString(), rig.Get<ToolStripTextBox>("SerialNumber").Text);
+                }
+            });
+        }
+
+        [Fact]
+        public void TwoUnitsAreListedAndTheChosenOneGetsCommands()
+        {
+            Ui.Run(() =>
+            {
+                using (var rig = new Rig("unit1.cfg", "unit2.cfg").Start())
+                {
+                    var selector = rig.Get<ToolStripComboBox>("DevSelector");
+                    Assert.Equal(new object[] { "VSA-X21 - LOBBY   ", "VSA-X21 - STAGE   " }, selector.Items.Cast<object>().ToArray());
+                    selector.SelectedIndex = 1;
+                    rig.WaitFor(() => rig.Get<ToolStripStatusLabel>("LabelUSBStatus").Text == "Connected - 2", "connection");
+                    rig.Pump(200);
+                    rig.Sent();
+                    rig.Click(rig.Get<RadioButton>("PowerPB"));
+                    var sent = rig.Sent();
+                    Assert.Equal("1700000123", sent.Single().Item1);
+                    Assert.Equal(0x0C, sent.Single().Item2[1]);
+                }
+            });
+        }
+
+        [Fact]
+        public void RemovedUnitLocksTheFormAndReconnects()
+        {
+            Ui.Run(() =>
+            {
+                using (var rig = new Rig("unit1.cfg").Start())
+                {
+                    var status = rig.Get<ToolStripStatusLabel>("LabelUSBStatus");
+                    rig.WaitFor(() => status.Text == "Connected - 1", "connection");
+                    string unit = Path.Combine(rig.Dir, "unit1.cfg");
+                    File.Move(unit, unit + ".off");
+                    rig.WaitFor(() => status.Text == "Scanning for Hardware...", "removal");
+                    Assert.False(rig.Get<GroupBox>("ControlGroup").Enabled);
+                    Assert.False(rig.Get<ToolStripButton>("ToolBarSaveButton").Enabled);
+                    File.Move(unit + ".off", unit);
+                    rig.WaitFor(() => status.Text == "Connected - 1" && rig.Get<GroupBox>("ControlGroup").Enabled, "reconnection");
+                }
+            });
+        }
+
+        [Fact]
+        public void DeviceNameIsSentPaddedAndANinthCharacterRefused()
+        {
+            Ui.Run(() =>
+            {
+                using (var rig = new Rig("unit1.cfg").Start())
+                {
+                    var name = rig.Get<ToolStripTextBox>("DeviceName");
+                    rig.Sent();
+                    name.Text = "HALL";
+                    Assert.Equal("HALL    ", Encoding.ASCII.GetString(Last(rig, 0x40), 2, 8));
+                    name.Text = "ABCDEFGH";
+                    var key = new KeyPressEventArgs('I');
+                    rig.Form.GetType().GetMethod("DeviceName_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rig.Form, new object[] { name, key });
+                    Assert.True(key.Handled);
+                    Assert.Equal(System.Drawing.Color.Red, name.BackColor);
+                }
+            });
+        }
+    }
+}
