@@ -45,6 +45,8 @@ namespace GUI.Tests
     {
         public static readonly string Devices = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Rig).Assembly.CodeBase).LocalPath), "..", "..", "..", "..", "..", "stubs", "devices");
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "gui-tests-" + Guid.NewGuid().ToString("N"));
+        // Files the test writes or has the program save, apart from the units.
+        public readonly string Files;
         public Form1 Form;
         public readonly List<string> Messages = new List<string>();
         readonly StringWriter output = new StringWriter();
@@ -54,7 +56,7 @@ namespace GUI.Tests
 
         public Rig(params string[] units)
         {
-            Directory.CreateDirectory(Dir);
+            Files = Directory.CreateDirectory(Path.Combine(Dir, "files")).FullName;
             foreach (string u in units) File.Copy(Path.Combine(Devices, u), Path.Combine(Dir, u));
             Environment.SetEnvironmentVariable("SLABHID_DEVICES", Dir);
             Console.SetOut(output);
