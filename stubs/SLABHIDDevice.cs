@@ -8,7 +8,7 @@
 // bytes are 0. It is read again at every call, so adding, removing or editing a file attaches,
 // removes or changes a unit while the program runs. Every output report is printed to standard
 // output on one line: the unit's serial string, then the bytes in hex. Settings are printed, not
-// applied. The unit's one constant, its bootloader version, is BOOTLOADER_VERSION.
+// applied. The unit's one constant is its bootloader version, BOOTLOADER_VERSION = 0x12 (V1.2).
 using System;
 using System.Collections.Generic;
 using System.IO;

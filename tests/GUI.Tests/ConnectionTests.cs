@@ -13,11 +13,6 @@ namespace GUI.Tests
     /// </summary>
     public class ConnectionTests
     {
-        static void Raise(Control control, string method)
-        {
-            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null)
-                .Invoke(control, new object[] { EventArgs.Empty });
-        }
 
         static byte[] Last(Rig rig, byte command)
         {
@@ -31,9 +26,8 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = new Rig("unit1.cfg").Start("PRO"))
+                using (var rig = Rig.Connected("PRO"))
                 {
-                    rig.WaitFor(() => rig.Get<ToolStripStatusLabel>("LabelUSBStatus").Text == "Connected - 1", "connection");
                     Assert.True(rig.Get<ToolStripButton>("ToolBarSaveButton").Enabled);
                     Assert.True(rig.Get<GroupBox>("ControlGroup").Enabled);
                     Assert.Equal("1700000000", rig.Get<ToolStripTextBox>("SerialNumber").Text);
@@ -107,10 +101,9 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = new Rig("unit1.cfg").Start())
+                using (var rig = Rig.Connected())
                 {
                     var name = rig.Get<ToolStripTextBox>("DeviceName");
-                    rig.Sent();
                     name.Text = "HALL";
                     Assert.Equal("HALL    ", Encoding.ASCII.GetString(Last(rig, 0x40), 2, 8));
                     name.Text = "ABCDEFGH";

@@ -13,14 +13,6 @@ namespace GUI.Tests
     /// </summary>
     public class DisplayTests
     {
-        static Rig Connected(params string[] args)
-        {
-            var rig = new Rig("unit1.cfg").Start(args);
-            rig.WaitFor(() => rig.Get<ToolStripStatusLabel>("LabelUSBStatus").Text == "Connected - 1", "connection");
-            rig.Pump(200);
-            rig.Sent();
-            return rig;
-        }
 
         static byte[] UnitBytes(Rig rig)
         {
@@ -34,7 +26,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     Assert.Equal("LOBBY   ", rig.Get<ToolStripTextBox>("DeviceName").Text);
                     Assert.Equal(1, rig.Get<RadioButton>("PowerPB").ImageIndex);
@@ -84,7 +76,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     string file = Path.Combine(rig.Files, "saved.cfg");
                     rig.Answer(file);
@@ -114,7 +106,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     var lines = File.ReadAllLines(Path.Combine(rig.Dir, "unit1.cfg")).Take(911).ToList();
                     lines[2 + 319] = "07";
@@ -151,7 +143,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     var lines = File.ReadAllLines(Path.Combine(rig.Dir, "unit1.cfg")).Take(911).ToArray();
                     string other = Path.Combine(rig.Files, "other.cfg"), shortFile = Path.Combine(rig.Files, "short.cfg"), bad = Path.Combine(rig.Files, "bad.cfg");
@@ -171,7 +163,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     byte[] edid = UnitBytes(rig).Skip(63).Take(256).ToArray();
                     string bin = Path.Combine(rig.Files, "edid.bin");
@@ -205,7 +197,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected("DEBUG"))
+                using (var rig = Rig.Connected("DEBUG"))
                 {
                     Assert.Equal("PASS", Text(rig, "HeaderPF"));
                     Assert.Equal("PASS", Text(rig, "Checksum"));

@@ -72,6 +72,16 @@ namespace GUI.Tests
             return this;
         }
 
+        /// <summary>A rig with unit1 connected and its sends so far read.</summary>
+        public static Rig Connected(params string[] args)
+        {
+            var rig = new Rig("unit1.cfg").Start(args);
+            rig.WaitFor(() => rig.Get<ToolStripStatusLabel>("LabelUSBStatus").Text == "Connected - 1", "connection");
+            rig.Pump(200);
+            rig.Sent();
+            return rig;
+        }
+
         public T Get<T>(string name)
         {
             return Field<T>(Form, name);

@@ -12,14 +12,6 @@ namespace GUI.Tests
     /// </summary>
     public class SettingsTests
     {
-        static Rig Connected(params string[] args)
-        {
-            var rig = new Rig("unit1.cfg").Start(args);
-            rig.WaitFor(() => rig.Get<ToolStripStatusLabel>("LabelUSBStatus").Text == "Connected - 1", "connection");
-            rig.Pump(200);
-            rig.Sent();
-            return rig;
-        }
 
         static byte[] Single(Rig rig, byte command)
         {
@@ -48,7 +40,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     Clicks(rig, "PowerPB", 0x0C, "LRPB", 0x10, "HDMIPB", 0x20, "HDMIMutePB", 0x07, "VolumeUpPB", 0x21,
                         "VolumeDownPB", 0x0A, "SrcHPDPB", 0x06, "BypassPB", 0x04, "EmulatePB", 0x08, "SinkHPDEnable", 0x0D,
@@ -78,7 +70,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     rig.Get<ComboBox>("RS232BaudRate").SelectedIndex = 7;
                     Assert.Equal(8, Single(rig, 14)[2]);
@@ -109,7 +101,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     rig.Click(rig.Get<CheckBox>("BE3"));
                     Assert.Equal(new byte[] { 31, 3, 0 }, Single(rig, 31).Skip(1).Take(3));
@@ -138,7 +130,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     rig.Get<HScrollBar>("DuckSetting").Value = 513;
                     Assert.Equal(new byte[] { 2, 1 }, Single(rig, 0x16).Skip(2).Take(2));
@@ -161,7 +153,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     rig.Get<ComboBox>("FunctionList").SelectedIndex = 3;
                     rig.Get<ComboBox>("ProtocolList").SelectedIndex = 0;
@@ -199,7 +191,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     rig.Get<ComboBox>("FunctionList").SelectedIndex = 5;
                     var command = rig.Get<TextBox>("SerialCommand");
@@ -223,7 +215,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     rig.Answer("No", "No", "Yes", "Yes");
                     rig.Click(rig.Get<RadioButton>("LearnEDIDPB"));
@@ -249,7 +241,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected("DEBUG"))
+                using (var rig = Rig.Connected("DEBUG"))
                 {
                     rig.Get<Timer>("timer1").Enabled = false;
                     rig.Poke("unit1.cfg", 911, 61);
@@ -257,7 +249,7 @@ namespace GUI.Tests
                     Assert.Equal("61 C", rig.Get<Label>("labelSystemTemp").Text);
                     Assert.Equal("", rig.Get<RichTextBox>("SystemLog").Text);
                 }
-                using (var rig = Connected("DEBUG", "ENABLE"))
+                using (var rig = Rig.Connected("DEBUG", "ENABLE"))
                 {
                     rig.Click(rig.Get<Button>("GetInputReportButton"));
                     Assert.Contains("Input Report #1 - 01 10 ", rig.Get<RichTextBox>("SystemLog").Text);

@@ -13,14 +13,6 @@ namespace GUI.Tests
     /// </summary>
     public class UpgradeTests
     {
-        static Rig Connected()
-        {
-            var rig = new Rig("unit1.cfg").Start();
-            rig.WaitFor(() => rig.Get<ToolStripStatusLabel>("LabelUSBStatus").Text == "Connected - 1", "connection");
-            rig.Pump(200);
-            rig.Sent();
-            return rig;
-        }
 
         // Intel HEX records of 16 bytes for data at each address, then the end record.
         static string Hex(IEnumerable<KeyValuePair<int, byte[]>> blocks)
@@ -83,7 +75,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     string file = Path.Combine(rig.Files, "firmware.hex");
                     File.WriteAllText(file, Firmware(122, 0x84));
@@ -113,7 +105,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     string other = Path.Combine(rig.Files, "other.hex"), page = Path.Combine(rig.Files, "page.hex"), text = Path.Combine(rig.Files, "text.hex");
                     File.WriteAllText(other, Firmware(122, 0x85));
@@ -132,7 +124,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Connected())
+                using (var rig = Rig.Connected())
                 {
                     byte[] image = Enumerable.Range(0, 700).Select(i => (byte)(i * 7)).ToArray();
                     string file = Path.Combine(rig.Files, "lan.bin"), empty = Path.Combine(rig.Files, "empty.bin");
