@@ -13,14 +13,6 @@ namespace GUI.Tests
     /// </summary>
     public class ConnectionTests
     {
-
-        static byte[] Last(Rig rig, byte command)
-        {
-            var sent = rig.Sent().Where(r => r.Item2[1] == command).ToList();
-            Assert.True(sent.Count > 0, "command 0x" + command.ToString("X2") + " was sent");
-            return sent.Last().Item2;
-        }
-
         [Fact]
         public void OneUnitConnectsAndShowsItsSerial()
         {
@@ -47,7 +39,7 @@ namespace GUI.Tests
                     rig.Answer("OK");
                     rig.Start("PRO");
                     rig.WaitFor(() => rig.Messages.Count == 1, "the serial message");
-                    byte[] report = Last(rig, 0x80);
+                    byte[] report = rig.SentOnce(0x80);
                     long given = long.Parse(Encoding.ASCII.GetString(report, 2, 10));
                     Assert.InRange(given, before, before + 5);
                     Assert.Equal(given.ToString(), rig.Get<ToolStripTextBox>("SerialNumber").Text);
@@ -105,7 +97,9 @@ namespace GUI.Tests
                 {
                     var name = rig.Get<ToolStripTextBox>("DeviceName");
                     name.Text = "HALL";
-                    Assert.Equal("HALL    ", Encoding.ASCII.GetString(Last(rig, 0x40), 2, 8));
+                    // Mono's ToolStripTextBox raises TextChanged before its text changes too, so
+                    // the last 0x40 report carries the new name.
+                    Assert.Equal("HALL    ", Encoding.ASCII.GetString(rig.Sent().Last(r => r.Item2[1] == 0x40).Item2, 2, 8));
                     name.Text = "ABCDEFGH";
                     var key = new KeyPressEventArgs('I');
                     rig.Form.GetType().GetMethod("DeviceName_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rig.Form, new object[] { name, key });

@@ -162,6 +162,14 @@ namespace GUI.Tests
                 .ToList();
         }
 
+        /// <summary>The one report with this command byte sent since the last call.</summary>
+        public byte[] SentOnce(byte command)
+        {
+            var sent = Sent().Where(r => r.Item2[1] == command).ToList();
+            Assert.True(sent.Count == 1, "command 0x" + command.ToString("X2") + " sent once, not " + sent.Count);
+            return sent[0].Item2;
+        }
+
         /// <summary>Sets image byte i of a unit file to v.</summary>
         public void Poke(string unit, int i, byte v)
         {

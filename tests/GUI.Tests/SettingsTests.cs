@@ -12,14 +12,6 @@ namespace GUI.Tests
     /// </summary>
     public class SettingsTests
     {
-
-        static byte[] Single(Rig rig, byte command)
-        {
-            var sent = rig.Sent().Where(r => r.Item2[1] == command).ToList();
-            Assert.True(sent.Count == 1, "command 0x" + command.ToString("X2") + " sent once, not " + sent.Count);
-            return sent[0].Item2;
-        }
-
         static void Clicks(Rig rig, params object[] pairs)
         {
             for (int i = 0; i < pairs.Length; i += 2)
@@ -46,21 +38,21 @@ namespace GUI.Tests
                         "VolumeDownPB", 0x0A, "SrcHPDPB", 0x06, "BypassPB", 0x04, "EmulatePB", 0x08, "SinkHPDEnable", 0x0D,
                         "MonoPB", 0x1B, "HDArcModePB", 0x1C, "AutoDetectPB", 0x25);
                     rig.Get<HScrollBar>("LRInScroll").Value = 33;
-                    Assert.Equal(new byte[] { 0x22, 0, 33 }, Single(rig, 0x22).Skip(1).Take(3));
+                    Assert.Equal(new byte[] { 0x22, 0, 33 }, rig.SentOnce(0x22).Skip(1).Take(3));
                     rig.Get<ComboBox>("comboBoxInputPriority").SelectedIndex = 3;
-                    Assert.Equal(3, Single(rig, 44)[2]);
+                    Assert.Equal(3, rig.SentOnce(44)[2]);
                     Assert.True(rig.Get<Panel>("panelInputSelect").Enabled);
                     rig.Get<ComboBox>("comboBoxHDBTMode").SelectedIndex = 2;
-                    Assert.Equal(3, Single(rig, 53)[2]);
+                    Assert.Equal(3, rig.SentOnce(53)[2]);
                     rig.Get<ComboBox>("AutoDetectList").SelectedIndex = 3;
-                    Assert.Equal(3, Single(rig, 24)[2]);
+                    Assert.Equal(3, rig.SentOnce(24)[2]);
                     Assert.False(rig.Get<NumericUpDown>("AutoOffTimeDelay").Enabled);
                     rig.Get<ComboBox>("PGSenseList").SelectedIndex = 2;
-                    Assert.Equal(2, Single(rig, 18)[2]);
+                    Assert.Equal(2, rig.SentOnce(18)[2]);
                     rig.Get<NumericUpDown>("AutoOffTimeDelay").Value = 9;
-                    Assert.Equal(9, Single(rig, 0x11)[2]);
+                    Assert.Equal(9, rig.SentOnce(0x11)[2]);
                     rig.Get<RadioButton>("radioButtonInputHDBT3").Checked = true;
-                    Assert.Equal(3, Single(rig, 0x2B)[2]);
+                    Assert.Equal(3, rig.SentOnce(0x2B)[2]);
                 }
             });
         }
@@ -73,23 +65,23 @@ namespace GUI.Tests
                 using (var rig = Rig.Connected())
                 {
                     rig.Get<ComboBox>("RS232BaudRate").SelectedIndex = 7;
-                    Assert.Equal(8, Single(rig, 14)[2]);
+                    Assert.Equal(8, rig.SentOnce(14)[2]);
                     rig.Get<ComboBox>("RS232Parity").SelectedIndex = 2;
                     Raise(rig.Get<ComboBox>("RS232Parity"), "OnSelectionChangeCommitted");
-                    Assert.Equal(2, Single(rig, 0x0F)[2]);
+                    Assert.Equal(2, rig.SentOnce(0x0F)[2]);
                     rig.Get<ComboBox>("UIBaudRate").SelectedIndex = 0;
-                    Assert.Equal(1, Single(rig, 51)[2]);
+                    Assert.Equal(1, rig.SentOnce(51)[2]);
                     rig.Get<ComboBox>("UIParity").SelectedIndex = 2;
                     Raise(rig.Get<ComboBox>("UIParity"), "OnSelectionChangeCommitted");
-                    Assert.Equal(2, Single(rig, 52)[2]);
+                    Assert.Equal(2, rig.SentOnce(52)[2]);
                     // An address edit only arms Update, which sends all twelve octets.
                     rig.Get<NumericUpDown>("IP4").Value = 77;
                     Assert.Empty(rig.Sent());
                     Assert.True(rig.Get<RadioButton>("LanUpdatePB").Enabled);
                     rig.Click(rig.Get<RadioButton>("LanUpdatePB"));
-                    Assert.Equal(new byte[] { 192, 168, 1, 77, 255, 255, 255, 0, 192, 168, 1, 1 }, Single(rig, 0x29).Skip(2).Take(12));
+                    Assert.Equal(new byte[] { 192, 168, 1, 77, 255, 255, 255, 0, 192, 168, 1, 1 }, rig.SentOnce(0x29).Skip(2).Take(12));
                     rig.Get<NumericUpDown>("DeviceID").Value = 9;
-                    Assert.Equal(9, Single(rig, 0x28)[2]);
+                    Assert.Equal(9, rig.SentOnce(0x28)[2]);
                     Clicks(rig, "DHCPPB", 0x2A, "RS232PassThruPB", 0x1E, "HDBTRS232BypassPB", 0x2F, "VSAUIPB", 0x2C,
                         "SW3PB", 0x2D, "IRTypePB", 0x2E, "FPLockPB", 0x1D);
                 }
@@ -104,15 +96,15 @@ namespace GUI.Tests
                 using (var rig = Rig.Connected())
                 {
                     rig.Click(rig.Get<CheckBox>("BE3"));
-                    Assert.Equal(new byte[] { 31, 3, 0 }, Single(rig, 31).Skip(1).Take(3));
+                    Assert.Equal(new byte[] { 31, 3, 0 }, rig.SentOnce(31).Skip(1).Take(3));
                     rig.Get<ComboBox>("BT5").SelectedIndex = 1;
-                    Assert.Equal(new byte[] { 5, 1 }, Single(rig, 0x30).Skip(2).Take(2));
+                    Assert.Equal(new byte[] { 5, 1 }, rig.SentOnce(0x30).Skip(2).Take(2));
                     rig.Get<ComboBox>("BG6").SelectedIndex = 8;
-                    Assert.Equal(new byte[] { 6, 8 }, Single(rig, 0x31).Skip(2).Take(2));
+                    Assert.Equal(new byte[] { 6, 8 }, rig.SentOnce(0x31).Skip(2).Take(2));
                     rig.Get<ComboBox>("BF1").SelectedIndex = 9;
-                    Assert.Equal(new byte[] { 1, 9 }, Single(rig, 0x32).Skip(2).Take(2));
+                    Assert.Equal(new byte[] { 1, 9 }, rig.SentOnce(0x32).Skip(2).Take(2));
                     rig.Click(rig.Get<RadioButton>("BP2"));
-                    Assert.Equal(2, Single(rig, 0x26)[2]);
+                    Assert.Equal(2, rig.SentOnce(0x26)[2]);
                     // Each name goes out ended by a 0, each acknowledged before the next.
                     rig.Get<TextBox>("textBoxButtonString1").Text = "PLAY";
                     rig.Click(rig.Get<Button>("buttonBNUpdate"));
@@ -133,17 +125,17 @@ namespace GUI.Tests
                 using (var rig = Rig.Connected())
                 {
                     rig.Get<HScrollBar>("DuckSetting").Value = 513;
-                    Assert.Equal(new byte[] { 2, 1 }, Single(rig, 0x16).Skip(2).Take(2));
+                    Assert.Equal(new byte[] { 2, 1 }, rig.SentOnce(0x16).Skip(2).Take(2));
                     rig.Get<NumericUpDown>("DuckingVolume").Value = 7;
-                    Assert.Equal(7, Single(rig, 0x17)[2]);
+                    Assert.Equal(7, rig.SentOnce(0x17)[2]);
                     rig.Get<HScrollBar>("PageSetting").Value = 1000;
-                    Assert.Equal(new byte[] { 3, 0xE8 }, Single(rig, 0x19).Skip(2).Take(2));
+                    Assert.Equal(new byte[] { 3, 0xE8 }, rig.SentOnce(0x19).Skip(2).Take(2));
                     rig.Get<HScrollBar>("OCDTimer").Value = 30;
-                    Assert.Equal(new byte[] { 0x01, 0x2C }, Single(rig, 0x1A).Skip(2).Take(2));
+                    Assert.Equal(new byte[] { 0x01, 0x2C }, rig.SentOnce(0x1A).Skip(2).Take(2));
                     rig.Get<HScrollBar>("AutoMuteSetting").Value = 0x123;
-                    Assert.Equal(new byte[] { 1, 0x23 }, Single(rig, 0x13).Skip(2).Take(2));
+                    Assert.Equal(new byte[] { 1, 0x23 }, rig.SentOnce(0x13).Skip(2).Take(2));
                     rig.Get<NumericUpDown>("AutoMuteDelay").Value = 4;
-                    Assert.Equal(4, Single(rig, 0x15)[2]);
+                    Assert.Equal(4, rig.SentOnce(0x15)[2]);
                 }
             });
         }
@@ -222,12 +214,12 @@ namespace GUI.Tests
                     rig.Get<ToolStripMenuItem>("writeEDIDToolStripMenuItem").PerformClick();
                     Assert.Empty(rig.Sent());
                     rig.Click(rig.Get<RadioButton>("LearnEDIDPB"));
-                    Single(rig, 0x02);
+                    rig.SentOnce(0x02);
                     rig.Get<ToolStripMenuItem>("writeEDIDToolStripMenuItem").PerformClick();
-                    Single(rig, 0x0B);
+                    rig.SentOnce(0x0B);
                     rig.Answer("Yes");
                     rig.Get<ToolStripMenuItem>("FactoryDefaultMenuItem").PerformClick();
-                    Single(rig, 0x01);
+                    rig.SentOnce(0x01);
                     var status = rig.Get<ToolStripStatusLabel>("LabelUSBStatus");
                     rig.WaitFor(() => status.Text == "Scanning for Hardware...", "the unit to leave the bus");
                     Assert.False(rig.Get<GroupBox>("ControlGroup").Enabled);
