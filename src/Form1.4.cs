@@ -700,7 +700,9 @@ namespace GUI
           {
             // Close all open devices and clear the Open Device Array
             USBClass.USBCloseDevice();		// We just remove all devices and ignore the return.
+            USBClass.FormUpdating = true;
             SerialNumber.Text = "";		// Clear Serial number screen
+            USBClass.FormUpdating = false;
 
             USBClass.LastUSBDevicesFound = USBClass.USBDevicesAttached;
 

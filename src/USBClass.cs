@@ -354,6 +354,7 @@ namespace GUI
         static void ShowImage()
         {
             Form1 f = form;
+            NumericUpDown[] address = { f.IP1, f.IP2, f.IP3, f.IP4, f.SN1, f.SN2, f.SN3, f.SN4, f.GW1, f.GW2, f.GW3, f.GW4 };
             FormUpdating = true;
             try
             {
@@ -362,6 +363,10 @@ namespace GUI
                     StringBuilder name = new StringBuilder();
                     for (int i = 0; i < 8; i++) name.Append(Convert.ToChar(Image[12 + i]));
                     f.DeviceName.Text = name.ToString();
+                    // Mono sizes a toolbar text box from its text, and the box inside it only when
+                    // the item is sized: size both once they hold their text, as the designer does.
+                    f.SerialNumber.Size = new Size(74, 25);
+                    f.DeviceName.Size = new Size(64, 25);
                 }
                 // Status panel and toggles
                 if (Changed(2, 2))
@@ -392,6 +397,8 @@ namespace GUI
                     SetPB(f.DHCPPB, f.LabelDHCPPB, Bit(3, 6));
                     f.DHCPPB.Checked = Bit(3, 6);
                     f.LabelDHCPPB.Text = Bit(3, 6) ? "DHCP On" : "DHCP Off";
+                    // The addresses can be typed only while DHCP is off.
+                    foreach (NumericUpDown box in address) box.Enabled = !Bit(3, 6);
                     SetPB(f.AutoDetectPB, f.LabelAutoDetectPB, Bit(3, 7));
                     f.LabelAutoDetectPB.Text = Bit(3, 7) ? "Auto - Enabled" : "Auto - Disabled";
                 }
@@ -470,7 +477,6 @@ namespace GUI
                 }
                 if (Changed(34, 12))
                 {
-                    NumericUpDown[] address = { f.IP1, f.IP2, f.IP3, f.IP4, f.SN1, f.SN2, f.SN3, f.SN4, f.GW1, f.GW2, f.GW3, f.GW4 };
                     for (int i = 0; i < 12; i++) SetValue(address[i], Image[34 + i]);
                 }
                 if (Changed(46, 1)) SetValue(f.DeviceID, Image[46]);
@@ -534,8 +540,9 @@ namespace GUI
                     SetValue(f.OCDAmplitude, Word(923));
                     f.OCDLastPeak.Text = Word(925).ToString();
                 }
-                // Debug and HDCP tabs
-                if (Changed(927, 34))
+                // Debug and HDCP tabs: the HDCP fields are also refilled after SystemLogClearButton_Click
+                // empties them.
+                if (Changed(927, 34) || f.HDCPPF.Text == "")
                 {
                     f.ResetSource.Text = Image[927].ToString("X2");
                     f.Node0.Text = Image[928].ToString("X2");

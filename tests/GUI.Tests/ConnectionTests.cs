@@ -64,6 +64,16 @@ namespace GUI.Tests
                     var sent = rig.Sent();
                     Assert.Equal("1700000123", sent.Single().Item1);
                     Assert.Equal(0x0C, sent.Single().Item2[1]);
+
+                    // A unit that leaves and comes back writes no serial number to either unit.
+                    var status = rig.Get<ToolStripStatusLabel>("LabelUSBStatus");
+                    string unit = Path.Combine(rig.Dir, "unit1.cfg");
+                    File.Move(unit, unit + ".off");
+                    rig.WaitFor(() => status.Text == "Connected - 1", "removal");
+                    File.Move(unit + ".off", unit);
+                    rig.WaitFor(() => status.Text == "Connected - 2", "reconnection");
+                    rig.Pump(200);
+                    Assert.DoesNotContain(rig.Sent(), r => r.Item2[1] == 0x80);
                 }
             });
         }
@@ -89,22 +99,24 @@ namespace GUI.Tests
         }
 
         [Fact]
-        public void DeviceNameIsSentPaddedAndANinthCharacterRefused()
+        public void DeviceNameIsTypedAndSentAtEachKeyAndANinthRefused()
         {
             Ui.Run(() =>
             {
                 using (var rig = Rig.Connected())
                 {
                     var name = rig.Get<ToolStripTextBox>("DeviceName");
-                    name.Text = "HALL";
-                    // Mono's ToolStripTextBox raises TextChanged before its text changes too, so
-                    // the last 0x40 report carries the new name.
-                    Assert.Equal("HALL    ", Encoding.ASCII.GetString(rig.Sent().Last(r => r.Item2[1] == 0x40).Item2, 2, 8));
-                    name.Text = "ABCDEFGH";
-                    var key = new KeyPressEventArgs('I');
-                    rig.Form.GetType().GetMethod("DeviceName_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rig.Form, new object[] { name, key });
-                    Assert.True(key.Handled);
+                    Assert.NotEqual(0, name.Width);
+                    Assert.Equal(name.Width, name.TextBox.Width);
+                    // The name selected, Backspace, then a key at a time: each change goes out padded.
+                    name.SelectAll();
+                    rig.Type(name.TextBox, "\bHALL2XYZ");
+                    var sent = rig.Sent().Select(r => Encoding.ASCII.GetString(r.Item2, 2, 8)).ToArray();
+                    Assert.Equal(Enumerable.Range(0, 9).Select(n => "HALL2XYZ".Substring(0, n).PadRight(8)), sent);
+                    rig.Type(name.TextBox, "Q");
+                    Assert.Equal("HALL2XYZ", name.Text);
                     Assert.Equal(System.Drawing.Color.Red, name.BackColor);
+                    Assert.Empty(rig.Sent());
                 }
             });
         }

@@ -26,7 +26,7 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Rig.Connected())
+                using (var rig = Rig.Connected("DEBUG"))
                 {
                     Assert.Equal("LOBBY   ", rig.Get<ToolStripTextBox>("DeviceName").Text);
                     Assert.Equal(1, rig.Get<RadioButton>("PowerPB").ImageIndex);
@@ -58,6 +58,11 @@ namespace GUI.Tests
                     var grid = rig.Get<DataGridView>("BinInfo");
                     Assert.Equal("FF", grid.Rows[0].Cells[2].Value);
                     Assert.Equal("43", grid.Rows[0].Cells[10].Value);
+
+                    // CLEAR empties the HDCP values and the next read shows them again.
+                    rig.Click(rig.Get<Button>("SystemLogClearButton1"));
+                    Assert.Equal("", Text(rig, "AKSV"));
+                    rig.WaitFor(() => Text(rig, "AKSV") == "11 22 33 44 55 " && Text(rig, "HDCPPF") == "PASS", "the HDCP values");
 
                     // An edit in progress keeps its text while the unit's other bytes change.
                     rig.Get<ToolStripTextBox>("DeviceName").Text = "NEW";

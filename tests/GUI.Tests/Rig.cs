@@ -100,7 +100,18 @@ namespace GUI.Tests
 
         public void Click(Control control)
         {
+            Assert.True(control.Enabled, control.Name + " is enabled");
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Types keys into a control as the keyboard does: WM_KEYDOWN, then WM_CHAR.</summary>
+        public void Type(Control control, string keys)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            control.Focus();
+            foreach (char c in keys)
+                foreach (int message in new[] { 0x0100, 0x0102 })
+                    wndProc.Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)c, IntPtr.Zero) });
         }
 
         public void Pump(int ms)

@@ -36,7 +36,7 @@ namespace GUI.Tests
                 {
                     Clicks(rig, "PowerPB", 0x0C, "LRPB", 0x10, "HDMIPB", 0x20, "HDMIMutePB", 0x07, "VolumeUpPB", 0x21,
                         "VolumeDownPB", 0x0A, "SrcHPDPB", 0x06, "BypassPB", 0x04, "EmulatePB", 0x08, "SinkHPDEnable", 0x0D,
-                        "MonoPB", 0x1B, "HDArcModePB", 0x1C, "AutoDetectPB", 0x25);
+                        "MonoPB", 0x1B, "HDArcModePB", 0x1C, "LabelAutoDetectPB", 0x25);
                     rig.Get<HScrollBar>("LRInScroll").Value = 33;
                     Assert.Equal(new byte[] { 0x22, 0, 33 }, rig.SentOnce(0x22).Skip(1).Take(3));
                     rig.Get<ComboBox>("comboBoxInputPriority").SelectedIndex = 3;
@@ -47,6 +47,9 @@ namespace GUI.Tests
                     rig.Get<ComboBox>("AutoDetectList").SelectedIndex = 3;
                     Assert.Equal(3, rig.SentOnce(24)[2]);
                     Assert.False(rig.Get<NumericUpDown>("AutoOffTimeDelay").Enabled);
+                    rig.Get<ComboBox>("AutoDetectList").SelectedIndex = 1;
+                    Assert.Equal(1, rig.SentOnce(24)[2]);
+                    Assert.True(rig.Get<NumericUpDown>("AutoOffTimeDelay").Enabled);
                     rig.Get<ComboBox>("PGSenseList").SelectedIndex = 2;
                     Assert.Equal(2, rig.SentOnce(18)[2]);
                     rig.Get<NumericUpDown>("AutoOffTimeDelay").Value = 9;
@@ -74,12 +77,18 @@ namespace GUI.Tests
                     rig.Get<ComboBox>("UIParity").SelectedIndex = 2;
                     Raise(rig.Get<ComboBox>("UIParity"), "OnSelectionChangeCommitted");
                     Assert.Equal(2, rig.SentOnce(52)[2]);
-                    // An address edit only arms Update, which sends all twelve octets.
-                    rig.Get<NumericUpDown>("IP4").Value = 77;
+                    // The addresses can be edited while the unit reports DHCP off. An edit only arms
+                    // Update, which sends all twelve octets.
+                    var ip4 = rig.Get<NumericUpDown>("IP4");
+                    rig.Poke("unit1.cfg", 3, 0x09);
+                    rig.WaitFor(() => ip4.Enabled, "the address fields");
+                    ip4.Value = 77;
                     Assert.Empty(rig.Sent());
                     Assert.True(rig.Get<RadioButton>("LanUpdatePB").Enabled);
                     rig.Click(rig.Get<RadioButton>("LanUpdatePB"));
                     Assert.Equal(new byte[] { 192, 168, 1, 77, 255, 255, 255, 0, 192, 168, 1, 1 }, rig.SentOnce(0x29).Skip(2).Take(12));
+                    rig.Poke("unit1.cfg", 3, 0x49);
+                    rig.WaitFor(() => !ip4.Enabled, "DHCP on to lock the address fields");
                     rig.Get<NumericUpDown>("DeviceID").Value = 9;
                     Assert.Equal(9, rig.SentOnce(0x28)[2]);
                     Clicks(rig, "DHCPPB", 0x2A, "RS232PassThruPB", 0x1E, "HDBTRS232BypassPB", 0x2F, "VSAUIPB", 0x2C,

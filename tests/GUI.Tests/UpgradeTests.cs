@@ -49,6 +49,7 @@ namespace GUI.Tests
             return Hex(new[] { new KeyValuePair<int, byte[]>(0, start), new KeyValuePair<int, byte[]>(lastPage * 512 + 496, end) });
         }
 
+        // The dialog's labels as they stand when it closes.
         static Dictionary<string, string> Watch(Rig rig, List<string> labels)
         {
             var seen = new Dictionary<string, string>();
@@ -57,17 +58,18 @@ namespace GUI.Tests
             {
                 foreach (Form f in Application.OpenForms)
                     if (f is frmUpgrade)
-                        foreach (string l in labels) seen[l] = Rig.Field<Label>(f, l).Text;
+                    {
+                        peek.Stop();
+                        f.FormClosing += (o, a) => { foreach (string l in labels) seen[l] = Rig.Field<Label>(f, l).Text; };
+                    }
             };
             peek.Start();
             return seen;
         }
 
-        // The commands sent, less the serial-number writes that Mono's ToolStripTextBox raises
-        // when timer1_Tick clears the serial box on a change of unit count.
         static List<byte[]> Sent(Rig rig)
         {
-            return rig.Sent().Select(r => r.Item2).Where(r => r[1] != 0x80).ToList();
+            return rig.Sent().Select(r => r.Item2).ToList();
         }
 
         [Fact]
