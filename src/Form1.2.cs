@@ -83,8 +83,9 @@ namespace GUI
                                         TS = SerialNumber.Text;
                                     }
                                     // card will convert digits to a numeric value because its easier.
+                                    // A shorter serial number is padded with spaces on the left, as the serial write sends it.
                                     for (int i = 0; i < MAXSERIALNUMBERLENGTH; i++)
-                                        USBClass.Memory[start * 512 + 496 + i] = (byte)SerialNumber.Text[i];												// 122 * 512 + 496
+                                        USBClass.Memory[start * 512 + 496 + i] = (byte)SerialNumber.Text.PadLeft(MAXSERIALNUMBERLENGTH)[i];												// 122 * 512 + 496
                                     // A zero byte marks the end of the serial string in the image.
                                     USBClass.Memory[start * 512 + 496 + MAXSERIALNUMBERLENGTH] = 0;
 

@@ -906,6 +906,8 @@ namespace GUI
                 {
                     // Byte 0 of the report is reset to 0 before each string is written.
                     Buffer.SetByte(USBClass.OutputReport03, 0, 0);
+                    // The slot's bytes are cleared, so none of the previous string is sent with it.
+                    Array.Clear(USBClass.OutputReport03, 4, MAXCONFIGSTRINGSIZE);
                     // An empty string is sent as its terminating 0 alone.
                     {
                         for (CharIdx = 0; CharIdx < MAXCONFIGSTRINGSIZE; CharIdx++)

@@ -413,17 +413,17 @@ namespace GUI
 
             if ((Bin[24] & 0xE0) != 0)
             {
-                if ((Bin[24] & 0x80) != 0)
+                if ((Bin[24] & 0xE0) != 0)
                 {
                     DPMSList.SetItemCheckState(0, (Bin[24] & 0x80) == 0 ? CheckState.Unchecked : CheckState.Checked);
                 }
 
-                if ((Bin[24] & 0x40) != 0)
+                if ((Bin[24] & 0xE0) != 0)
                 {
                     DPMSList.SetItemCheckState(1, (Bin[24] & 0x40) == 0 ? CheckState.Unchecked : CheckState.Checked);
                 }
 
-                if ((Bin[24] & 0x20) != 0)
+                if ((Bin[24] & 0xE0) != 0)
                 {
                     DPMSList.SetItemCheckState(2, (Bin[24] & 0x20) == 0 ? CheckState.Unchecked : CheckState.Checked);
                 }

@@ -586,14 +586,14 @@ namespace GUI
                 // Byte 0 holds the report ID. It must be 1 so the control transfer asks for input
                 // report #1.
                 USBClass.InputReport01[0] = 1;
-                USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.GetInputReport_Control(USBClass.InputReport01, 63));
+                int status = USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.GetInputReport_Control(USBClass.InputReport01, 63));
                 // The handle is closed right after the single report read, before the buffer is
                 // parsed, so the device is never left open between calls.
                 SLAB_HID_DEVICE.Hid.Close();
-                // The device name is always taken as exactly 8 bytes starting at offset 13 of
-                // input report #1. Each byte becomes one character, so padding spaces stay in the
-                // name and zero bytes show up as NUL characters.
-                for (int i = 0; i < 8; i++) sb.Append(Convert.ToChar(USBClass.InputReport01[13 + i]));
+                // The device name is taken as exactly 8 bytes starting at offset 13 of input
+                // report #1, only when the read succeeded. Each byte becomes one character, so
+                // padding spaces stay in the name and zero bytes show up as NUL characters.
+                if (status == 0) for (int i = 0; i < 8; i++) sb.Append(Convert.ToChar(USBClass.InputReport01[13 + i]));
                 Debug("Input Report #1 - ");
                 // The dump covers CFGDATASIZE (63) bytes, which matches the length requested from
                 // GetInputReport_Control.

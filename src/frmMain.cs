@@ -106,6 +106,7 @@ namespace GUI
                 EdidGroup.Visible = false;
 
                 StatusBoxGroup.Enabled = false;
+                CommandGroupBox.Enabled = false;
                 Serial2GroupBox.Enabled = false;
                 DeviceGroupBox.Enabled = false;
                 LANGroupBox.Enabled = false;
@@ -505,11 +506,10 @@ namespace GUI
                         if (index < aBuff.Length) throw new ArgumentOutOfRangeException("Insufficient Data");
                         int i = 0;
                         // The device name and serial number of the connected unit replace those in
-                        // the file. The name text must hold at least 8 characters and the serial
-                        // at least MAXSERIALNUMBERLENGTH, or the indexing throws.
-                        for (i = 0; i < 8; i++) aBuff[i + 13 - 1] = (byte)this.DeviceName.Text[i];
+                        // the file, padded with spaces as their own writes send them.
+                        for (i = 0; i < 8; i++) aBuff[i + 13 - 1] = (byte)this.DeviceName.Text.PadRight(8)[i];
                         int j = 0;
-                        for (j = 0; j < MAXSERIALNUMBERLENGTH; j++) aBuff[j + 23 - 1] = (byte)this.SerialNumber.Text[j];
+                        for (j = 0; j < MAXSERIALNUMBERLENGTH; j++) aBuff[j + 23 - 1] = (byte)this.SerialNumber.Text.PadLeft(MAXSERIALNUMBERLENGTH)[j];
                         AutoOffTimeDelay.Value = aBuff[319];
                         // Each value is set and then its change handler is called directly, so the
                         // device is updated at once; DoEvents and the pause let the UI and the
@@ -734,6 +734,7 @@ namespace GUI
                         // entities.
                         reader.XmlResolver = null;
                         int blockOffset = 0;
+                        using (reader)
                         while (reader.Read())
                         {
                             XmlNodeType nType = reader.NodeType;
@@ -768,10 +769,8 @@ namespace GUI
                         // Import the EDID File
                         using (BinaryReader myFile = new BinaryReader(File.Open(OpenFileDialog1.FileName, FileMode.Open, FileAccess.Read)))
                         {
-                            // A file shorter than 256 bytes leaves the rest of the buffer as
-                            // zeros.
-                            myFile.Read(aBuff, 0, 256);
-                            if (aBuff.Length != (256)) { throw new ArgumentOutOfRangeException("Insufficient BinSize"); }
+                            // A file shorter than 256 bytes is refused before anything is sent.
+                            if (myFile.Read(aBuff, 0, 256) != (256)) { throw new ArgumentOutOfRangeException("Insufficient BinSize"); }
                         }
                     }
                     // Send out the EDID Down USB

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -111,8 +112,16 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Rig.Connected())
+                using (var rig = Rig.Connected("PRO"))
                 {
+                    // A name and serial number typed shorter than their fields go out padded.
+                    var name = rig.Get<ToolStripTextBox>("DeviceName");
+                    var serial = rig.Get<ToolStripTextBox>("SerialNumber");
+                    name.SelectAll();
+                    rig.Type(name.TextBox, "\bHALL");
+                    serial.SelectAll();
+                    rig.Type(serial.TextBox, "\b12345");
+                    rig.Sent();
                     var lines = File.ReadAllLines(Path.Combine(rig.Dir, "unit1.cfg")).Take(911).ToList();
                     lines[2 + 319] = "07";
                     lines[2 + 12] = "58";               // another unit's name, replaced by this one's
@@ -131,7 +140,7 @@ namespace GUI.Tests
                     byte[] unit = UnitBytes(rig);
                     byte[] config = sent.Single(r => r[1] == 0x24);
                     Assert.Equal(63, config[2]);
-                    Assert.Equal(unit.Skip(12).Take(20), config.Skip(15).Take(20));
+                    Assert.Equal(Encoding.ASCII.GetBytes("HALL    ").Concat(unit.Skip(20).Take(2)).Concat(Encoding.ASCII.GetBytes("     12345")), config.Skip(15).Take(20));
                     var edid = sent.Where(r => r[1] == 0x03).ToList();
                     Assert.Equal(8, edid.Count);
                     Assert.Equal(unit.Skip(63 + 224).Take(32), edid[7].Skip(4).Take(32));
@@ -177,7 +186,7 @@ namespace GUI.Tests
                     Assert.Equal(edid, File.ReadAllBytes(bin));
 
                     string hex0 = string.Concat(edid.Take(128).Select(b => b.ToString("X2"))), hex1 = string.Concat(edid.Skip(128).Select(b => b.ToString("X2")));
-                    string xml = Path.Combine(rig.Files, "edid.xml"), wrong = Path.Combine(rig.Files, "wrong.xml");
+                    string xml = Path.Combine(rig.Files, "edid.xml"), wrong = Path.Combine(rig.Files, "wrong.xml"), shortBin = Path.Combine(rig.Files, "short.bin");
                     File.WriteAllText(xml, "<EDID><Block>" + hex0 + "</Block><Block>" + hex1 + "</Block></EDID>");
                     File.WriteAllText(wrong, "<EDID><Block>" + hex0.Substring(2) + "</Block></EDID>");
                     foreach (string file in new[] { bin, xml })
@@ -193,6 +202,11 @@ namespace GUI.Tests
                     rig.Get<ToolStripMenuItem>("ImportEDIDMenuItem").PerformClick();
                     Assert.Empty(rig.Sent());
                     Assert.Equal("Insufficient BlockSize", rig.Get<ToolStripStatusLabel>("LabelUSBError").Text);
+                    File.WriteAllBytes(shortBin, edid.Take(200).ToArray());
+                    rig.Answer(shortBin);
+                    rig.Get<ToolStripMenuItem>("ImportEDIDMenuItem").PerformClick();
+                    Assert.Empty(rig.Sent());
+                    Assert.Equal("Insufficient BinSize", rig.Get<ToolStripStatusLabel>("LabelUSBError").Text);
                 }
             });
         }
@@ -220,6 +234,12 @@ namespace GUI.Tests
                     rig.Poke("unit1.cfg", 63 + 127, 0x00);
                     rig.WaitFor(() => Text(rig, "Checksum") == "FAIL", "the failed checksum");
                     Assert.Equal(Color.Red, rig.Get<DataGridView>("BinInfo").Rows[7].Cells[16].Style.BackColor);
+                    // Power management bits all set, then one: the other two boxes are cleared again.
+                    var dpms = rig.Get<CheckedListBox>("DPMSList");
+                    rig.Poke("unit1.cfg", 63 + 24, 0xEA);
+                    rig.WaitFor(() => dpms.CheckedIndices.Count == 3, "all three power states");
+                    rig.Poke("unit1.cfg", 63 + 24, 0x2A);
+                    rig.WaitFor(() => dpms.CheckedIndices.Cast<int>().SequenceEqual(new[] { 2 }), "the one power state left");
                 }
             });
         }

@@ -181,7 +181,7 @@ namespace GUI.Tests
                     Assert.All(strings, r => Assert.Equal(31, r[3]));
                     byte[] slot3 = { 1, 4, (byte)'P', (byte)'W', (byte)'R', 13, 2, 0, 5, 4, 4, (byte)'V', (byte)'O', (byte)'L', 13, 6, 0, 0x10, 0x2F, 0 };
                     Assert.Equal(slot3, strings[3].Skip(4).Take(slot3.Length));
-                    Assert.Equal(0, strings[4][4]);
+                    Assert.All(strings[4].Skip(4).Take(31), b => Assert.Equal(0, b));
                     Assert.Equal("", rig.Get<ToolStripStatusLabel>("LabelUSBError").Text);
                 }
             });

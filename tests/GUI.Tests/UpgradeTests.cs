@@ -77,8 +77,13 @@ namespace GUI.Tests
         {
             Ui.Run(() =>
             {
-                using (var rig = Rig.Connected())
+                using (var rig = Rig.Connected("PRO"))
                 {
+                    // A serial number typed shorter than ten characters goes into the image padded as the serial write sends it.
+                    var serial = rig.Get<ToolStripTextBox>("SerialNumber");
+                    serial.SelectAll();
+                    rig.Type(serial.TextBox, "\b12345");
+                    rig.Sent();
                     string file = Path.Combine(rig.Files, "firmware.hex");
                     File.WriteAllText(file, Firmware(122, 0x84));
                     var seen = Watch(rig, new List<string> { "LabelBootloader", "LabelCurrent", "LabelNew", "LabelStatus" });
@@ -94,7 +99,7 @@ namespace GUI.Tests
                     Assert.Equal(Enumerable.Range(0, 128).Select(i => (byte)(i * 3)), pages.Take(4).SelectMany(r => r.Skip(5).Take(32)));
                     byte[] last = pages.Last();
                     Assert.Equal(new byte[] { 0, 122, 15 }, last.Skip(2).Take(3));
-                    Assert.Equal(Encoding.ASCII.GetBytes("1700000000\0"), last.Skip(5 + 16).Take(11));
+                    Assert.Equal(Encoding.ASCII.GetBytes("     12345\0"), last.Skip(5 + 16).Take(11));
                     Assert.Equal(new byte[] { 0x84, 0x23, 0x8A, 0xF8 }, last.Skip(5 + 28).Take(4));
                     rig.WaitFor(() => rig.Get<ToolStripStatusLabel>("LabelUSBStatus").Text == "Connected - 1" && rig.Get<GroupBox>("ControlGroup").Enabled, "reconnection");
                     Assert.Equal(USBDEVICEMODE.USBDEVICEAD2125, USBClass.USBDeviceMode);
