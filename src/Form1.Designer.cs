@@ -1,1376 +1,1068 @@
-namespace GUI
-{
-    partial class Form1
-    {
-        private void InitializeComponentPart3() {
-            this.LabelHDBTMode.BackColor = System.Drawing.Color.Transparent;
-            this.LabelHDBTMode.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.LabelHDBTMode.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelHDBTMode.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.LabelHDBTMode.Location = new System.Drawing.Point(275, 54);
-            this.LabelHDBTMode.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
-            this.LabelHDBTMode.Name = "LabelHDBTMode";
-            this.LabelHDBTMode.Size = new System.Drawing.Size(57, 15);
-            this.LabelHDBTMode.TabIndex = 85;
-            this.LabelHDBTMode.Text = "HDBT Mode";
-            this.LabelHDBTMode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // comboBoxHDBTMode
-            // 
-            this.comboBoxHDBTMode.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
-            this.comboBoxHDBTMode.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.comboBoxHDBTMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxHDBTMode.FormattingEnabled = true;
-            this.comboBoxHDBTMode.Items.AddRange(new object[] {
-            "Auto",
-            "HDBT",
-            "Long Reach"});
-            this.comboBoxHDBTMode.Location = new System.Drawing.Point(264, 72);
-            this.comboBoxHDBTMode.MaxDropDownItems = 3;
-            this.comboBoxHDBTMode.Name = "comboBoxHDBTMode";
-            this.comboBoxHDBTMode.Size = new System.Drawing.Size(79, 23);
-            this.comboBoxHDBTMode.TabIndex = 84;
-            this.comboBoxHDBTMode.SelectedIndexChanged += new System.EventHandler(this.comboBoxHDBTMode_SelectedIndexChanged);
-            // 
-            // LabelSW3Button
-            // 
-            this.LabelSW3Button.AutoSize = true;
-            this.LabelSW3Button.BackColor = System.Drawing.Color.Transparent;
-            this.LabelSW3Button.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.LabelSW3Button.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelSW3Button.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.LabelSW3Button.Location = new System.Drawing.Point(26, 46);
-            this.LabelSW3Button.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
-            this.LabelSW3Button.Name = "LabelSW3Button";
-            this.LabelSW3Button.Size = new System.Drawing.Size(80, 15);
-            this.LabelSW3Button.TabIndex = 81;
-            this.LabelSW3Button.Text = "UHBX-SW3-WP/S";
-            this.LabelSW3Button.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.LabelSW3Button.Click += new System.EventHandler(this.SW3PB_Click);
-            // 
-            // SW3PB
-            // 
-            this.SW3PB.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-            this.SW3PB.Appearance = System.Windows.Forms.Appearance.Button;
-            this.SW3PB.AutoCheck = false;
-            this.SW3PB.AutoSize = true;
-            this.SW3PB.BackColor = System.Drawing.Color.Transparent;
-            this.SW3PB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.SW3PB.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.SW3PB.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.SW3PB.FlatAppearance.BorderSize = 0;
-            this.SW3PB.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.SW3PB.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.SW3PB.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.SW3PB.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.SW3PB.ImageIndex = 0;
-            this.SW3PB.ImageList = this.PBImageList;
-            this.SW3PB.Location = new System.Drawing.Point(3, 42);
-            this.SW3PB.Margin = new System.Windows.Forms.Padding(2);
-            this.SW3PB.Name = "SW3PB";
-            this.SW3PB.Size = new System.Drawing.Size(22, 22);
-            this.SW3PB.TabIndex = 80;
-            this.SW3PB.UseVisualStyleBackColor = false;
-            this.SW3PB.Click += new System.EventHandler(this.SW3PB_Click);
-            //
-            // LabelIRTypeButton
-            //
-            this.LabelIRTypeButton.AutoSize = true;
-            this.LabelIRTypeButton.BackColor = System.Drawing.Color.Transparent;
-            this.LabelIRTypeButton.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.LabelIRTypeButton.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelIRTypeButton.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.LabelIRTypeButton.Location = new System.Drawing.Point(26, 72);
-            this.LabelIRTypeButton.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
-            this.LabelIRTypeButton.Name = "LabelIRTypeButton";
-            this.LabelIRTypeButton.Size = new System.Drawing.Size(57, 15);
-            this.LabelIRTypeButton.TabIndex = 83;
-            this.LabelIRTypeButton.Text = "IR Receiver";
-            this.LabelIRTypeButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.LabelIRTypeButton.Click += new System.EventHandler(this.IRTypePB_Click);
-            // 
-            // LabelFPLockPB
-            // 
-            this.LabelFPLockPB.AutoSize = true;
-            this.LabelFPLockPB.BackColor = System.Drawing.Color.Transparent;
-            this.LabelFPLockPB.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.LabelFPLockPB.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.LabelFPLockPB.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.LabelFPLockPB.Location = new System.Drawing.Point(22, 19);
-            this.LabelFPLockPB.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
-            this.LabelFPLockPB.Name = "LabelFPLockPB";
-            this.LabelFPLockPB.Size = new System.Drawing.Size(61, 15);
-            this.LabelFPLockPB.TabIndex = 39;
-            this.LabelFPLockPB.Text = "FP Unlocked";
-            this.LabelFPLockPB.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.LabelFPLockPB.Click += new System.EventHandler(this.FPLockPB_Click);
-            // 
-            // IRTypePB
-            // 
-            this.IRTypePB.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-            this.IRTypePB.Appearance = System.Windows.Forms.Appearance.Button;
-            this.IRTypePB.AutoCheck = false;
-            this.IRTypePB.AutoSize = true;
-            this.IRTypePB.BackColor = System.Drawing.Color.Transparent;
-            this.IRTypePB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.IRTypePB.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.IRTypePB.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.IRTypePB.FlatAppearance.BorderSize = 0;
-            this.IRTypePB.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.IRTypePB.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.IRTypePB.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.IRTypePB.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.IRTypePB.ImageIndex = 0;
-            this.IRTypePB.ImageList = this.PBImageList;
-            this.IRTypePB.Location = new System.Drawing.Point(3, 68);
-            this.IRTypePB.Margin = new System.Windows.Forms.Padding(2);
-            this.IRTypePB.Name = "IRTypePB";
-            this.IRTypePB.Size = new System.Drawing.Size(22, 22);
-            this.IRTypePB.TabIndex = 82;
-            this.IRTypePB.UseVisualStyleBackColor = false;
-            this.IRTypePB.Click += new System.EventHandler(this.IRTypePB_Click);
-            // 
-            // FPLockPB
-            // 
-            this.FPLockPB.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-            this.FPLockPB.Appearance = System.Windows.Forms.Appearance.Button;
-            this.FPLockPB.AutoCheck = false;
-            this.FPLockPB.AutoSize = true;
-            this.FPLockPB.BackColor = System.Drawing.Color.Transparent;
-            this.FPLockPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.FPLockPB.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.FPLockPB.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.FPLockPB.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.FPLockPB.FlatAppearance.BorderSize = 0;
-            this.FPLockPB.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.FPLockPB.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.FPLockPB.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.FPLockPB.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.FPLockPB.ImageIndex = 0;
-            this.FPLockPB.ImageList = this.PBImageList;
-            this.FPLockPB.Location = new System.Drawing.Point(2, 17);
-            this.FPLockPB.Margin = new System.Windows.Forms.Padding(0);
-            this.FPLockPB.Name = "FPLockPB";
-            this.FPLockPB.Size = new System.Drawing.Size(22, 22);
-            this.FPLockPB.TabIndex = 40;
-            this.FPLockPB.UseVisualStyleBackColor = true;
-            this.FPLockPB.Click += new System.EventHandler(this.FPLockPB_Click);
-            // 
-            // ButtonTab
-            // 
-            this.ButtonTab.Controls.Add(this.panelButton);
-            this.ButtonTab.Location = new System.Drawing.Point(4, 22);
-            this.ButtonTab.Name = "ButtonTab";
-            this.ButtonTab.Padding = new System.Windows.Forms.Padding(3);
-            this.ButtonTab.Size = new System.Drawing.Size(556, 299);
-            this.ButtonTab.TabIndex = 9;
-            this.ButtonTab.Text = "BUTTON";
-            this.ButtonTab.UseVisualStyleBackColor = true;
-            // 
-            // panelButton
-            //
-            this.panelButton.Controls.Add(this.BP0);
-            this.panelButton.Controls.Add(this.BP7);
-            this.panelButton.Controls.Add(this.labelRightFunc);
-            this.panelButton.Controls.Add(this.BP5);
-            this.panelButton.Controls.Add(this.BF7);
-            this.panelButton.Controls.Add(this.BP6);
-            this.panelButton.Controls.Add(this.BF5);
-            this.panelButton.Controls.Add(this.BP2);
-            this.panelButton.Controls.Add(this.BF3);
-            this.panelButton.Controls.Add(this.BP4);
-            this.panelButton.Controls.Add(this.BF1);
-            this.panelButton.Controls.Add(this.BP1);
-            this.panelButton.Controls.Add(this.BP3);
-            this.panelButton.Controls.Add(this.labelLeftFunc);
-            this.panelButton.Controls.Add(this.BF6);
-            this.panelButton.Controls.Add(this.BF4);
-            this.panelButton.Controls.Add(this.BF2);
-            this.panelButton.Controls.Add(this.BF0);
-            this.panelButton.Controls.Add(this.BT7);
-            this.panelButton.Controls.Add(this.BT5);
-            this.panelButton.Controls.Add(this.BT3);
-            this.panelButton.Controls.Add(this.labelRightType);
-            this.panelButton.Controls.Add(this.BT1);
-            this.panelButton.Controls.Add(this.BT6);
-            this.panelButton.Controls.Add(this.BT4);
-            this.panelButton.Controls.Add(this.BT2);
-            this.panelButton.Controls.Add(this.labelLeftType);
-            this.panelButton.Controls.Add(this.BT0);
-            this.panelButton.Controls.Add(this.BG7);
-            this.panelButton.Controls.Add(this.BG5);
-            this.panelButton.Controls.Add(this.BG3);
-            this.panelButton.Controls.Add(this.BG1);
-            this.panelButton.Controls.Add(this.BG6);
-            this.panelButton.Controls.Add(this.BG4);
-            this.panelButton.Controls.Add(this.BG2);
-            this.panelButton.Controls.Add(this.BG0);
-            this.panelButton.Controls.Add(this.labelRightName);
-            this.panelButton.Controls.Add(this.labelLeftName);
-            this.panelButton.Controls.Add(this.labelRightEnable);
-            this.panelButton.Controls.Add(this.labelLeftEnable);
-            this.panelButton.Controls.Add(this.labelRightGroup);
-            this.panelButton.Controls.Add(this.labelLeftGroup);
-            this.panelButton.Controls.Add(this.buttonBNUpdate);
-            this.panelButton.Controls.Add(this.BE7);
-            this.panelButton.Controls.Add(this.BE5);
-            this.panelButton.Controls.Add(this.BE3);
-            this.panelButton.Controls.Add(this.BE1);
-            this.panelButton.Controls.Add(this.BE6);
-            this.panelButton.Controls.Add(this.BE4);
-            this.panelButton.Controls.Add(this.BE2);
-            this.panelButton.Controls.Add(this.BE0);
-            this.panelButton.Controls.Add(this.textBoxButtonString7);
-            this.panelButton.Controls.Add(this.textBoxButtonString5);
-            this.panelButton.Controls.Add(this.textBoxButtonString3);
-            this.panelButton.Controls.Add(this.textBoxButtonString1);
-            this.panelButton.Controls.Add(this.textBoxButtonString6);
-            this.panelButton.Controls.Add(this.textBoxButtonString4);
-            this.panelButton.Controls.Add(this.textBoxButtonString2);
-            this.panelButton.Controls.Add(this.textBoxButtonString0);
-            this.panelButton.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panelButton.Location = new System.Drawing.Point(3, 3);
-            this.panelButton.Name = "panelButton";
-            this.panelButton.Size = new System.Drawing.Size(550, 293);
-            this.panelButton.TabIndex = 88;
-            // 
-            // BP0
-            // 
-            this.BP0.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-            this.BP0.Appearance = System.Windows.Forms.Appearance.Button;
-            this.BP0.AutoCheck = false;
-            this.BP0.AutoSize = true;
-            this.BP0.BackColor = System.Drawing.Color.Transparent;
-            this.BP0.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.BP0.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP0.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.BP0.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.BP0.FlatAppearance.BorderSize = 0;
-            this.BP0.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.BP0.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.BP0.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.BP0.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BP0.ImageIndex = 0;
-            this.BP0.ImageList = this.PBImageList;
-            this.BP0.Location = new System.Drawing.Point(256, 67);
-            this.BP0.Margin = new System.Windows.Forms.Padding(0);
-            this.BP0.Name = "BP0";
-            this.BP0.Size = new System.Drawing.Size(22, 25);
-            this.BP0.TabIndex = 75;
-            this.BP0.Text = "0";
-            this.BP0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP0.UseVisualStyleBackColor = true;
-            this.BP0.Click += new System.EventHandler(this.BP_Click);
-            // 
-            // BP7
-            // 
-            this.BP7.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-            this.BP7.Appearance = System.Windows.Forms.Appearance.Button;
-            this.BP7.AutoCheck = false;
-            this.BP7.AutoSize = true;
-            this.BP7.BackColor = System.Drawing.Color.Transparent;
-            this.BP7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.BP7.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP7.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.BP7.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.BP7.FlatAppearance.BorderSize = 0;
-            this.BP7.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.BP7.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.BP7.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.BP7.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BP7.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.BP7.ImageIndex = 0;
-            this.BP7.ImageList = this.PBImageList;
-            this.BP7.Location = new System.Drawing.Point(283, 142);
-            this.BP7.Margin = new System.Windows.Forms.Padding(0);
-            this.BP7.Name = "BP7";
-            this.BP7.Size = new System.Drawing.Size(22, 25);
-            this.BP7.TabIndex = 86;
-            this.BP7.Text = "7";
-            this.BP7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP7.UseVisualStyleBackColor = true;
-            this.BP7.Click += new System.EventHandler(this.BP_Click);
-            // 
-            // labelRightFunc
-            // 
-            this.labelRightFunc.AutoSize = true;
-            this.labelRightFunc.Location = new System.Drawing.Point(437, 52);
-            this.labelRightFunc.Name = "labelRightFunc";
-            this.labelRightFunc.Size = new System.Drawing.Size(42, 15);
-            this.labelRightFunc.TabIndex = 147;
-            this.labelRightFunc.Text = "Function";
-            // 
-            // BP5
-            // 
-            this.BP5.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-            this.BP5.Appearance = System.Windows.Forms.Appearance.Button;
-            this.BP5.AutoCheck = false;
-            this.BP5.AutoSize = true;
-            this.BP5.BackColor = System.Drawing.Color.Transparent;
-            this.BP5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.BP5.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP5.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.BP5.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.BP5.FlatAppearance.BorderSize = 0;
-            this.BP5.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.BP5.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.BP5.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.BP5.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BP5.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.BP5.ImageIndex = 0;
-            this.BP5.ImageList = this.PBImageList;
-            this.BP5.Location = new System.Drawing.Point(283, 117);
-            this.BP5.Margin = new System.Windows.Forms.Padding(0);
-            this.BP5.Name = "BP5";
-            this.BP5.Size = new System.Drawing.Size(22, 25);
-            this.BP5.TabIndex = 84;
-            this.BP5.Text = "5";
-            this.BP5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP5.UseVisualStyleBackColor = true;
-            this.BP5.Click += new System.EventHandler(this.BP_Click);
-            // 
-            // BF7
-            // 
-            this.BF7.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BF7.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BF7.FormattingEnabled = true;
-            this.BF7.Items.AddRange(new object[] {
-            "None",
-            "Power",
-            "Mute",
-            "HDMI",
-            "Line",
-            "IR",
-            "VolUp",
-            "VolDn",
-            "IS0",
-            "IS1",
-            "IS2",
-            "IS3",
-            "AUTO"});
-            this.BF7.Location = new System.Drawing.Point(431, 145);
-            this.BF7.Name = "BF7";
-            this.BF7.Size = new System.Drawing.Size(55, 23);
-            this.BF7.TabIndex = 146;
-            this.BF7.SelectedIndexChanged += new System.EventHandler(this.BF_SelectedIndexChanged);
-            // 
-            // BP6
-            // 
-            this.BP6.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-            this.BP6.Appearance = System.Windows.Forms.Appearance.Button;
-            this.BP6.AutoCheck = false;
-            this.BP6.AutoSize = true;
-            this.BP6.BackColor = System.Drawing.Color.Transparent;
-            this.BP6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.BP6.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP6.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.BP6.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.BP6.FlatAppearance.BorderSize = 0;
-            this.BP6.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.BP6.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.BP6.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.BP6.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BP6.ImageIndex = 0;
-            this.BP6.ImageList = this.PBImageList;
-            this.BP6.Location = new System.Drawing.Point(256, 142);
-            this.BP6.Margin = new System.Windows.Forms.Padding(0);
-            this.BP6.Name = "BP6";
-            this.BP6.Size = new System.Drawing.Size(22, 25);
-            this.BP6.TabIndex = 87;
-            this.BP6.Text = "6";
-            this.BP6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP6.UseVisualStyleBackColor = true;
-            this.BP6.Click += new System.EventHandler(this.BP_Click);
-            // 
-            // BF5
-            // 
-            this.BF5.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BF5.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BF5.FormattingEnabled = true;
-            this.BF5.Items.AddRange(new object[] {
-            "None",
-            "Power",
-            "Mute",
-            "HDMI",
-            "Line",
-            "IR",
-            "VolUp",
-            "VolDn",
-            "IS0",
-            "IS1",
-            "IS2",
-            "IS3",
-            "AUTO"});
-            this.BF5.Location = new System.Drawing.Point(431, 120);
-            this.BF5.Name = "BF5";
-            this.BF5.Size = new System.Drawing.Size(55, 23);
-            this.BF5.TabIndex = 145;
-            this.BF5.SelectedIndexChanged += new System.EventHandler(this.BF_SelectedIndexChanged);
-            // 
-            // BP2
-            // 
-            this.BP2.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-            this.BP2.Appearance = System.Windows.Forms.Appearance.Button;
-            this.BP2.AutoCheck = false;
-            this.BP2.AutoSize = true;
-            this.BP2.BackColor = System.Drawing.Color.Transparent;
-            this.BP2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.BP2.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.BP2.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.BP2.FlatAppearance.BorderSize = 0;
-            this.BP2.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.BP2.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.BP2.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.BP2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BP2.ImageIndex = 0;
-            this.BP2.ImageList = this.PBImageList;
-            this.BP2.Location = new System.Drawing.Point(256, 92);
-            this.BP2.Margin = new System.Windows.Forms.Padding(0);
-            this.BP2.Name = "BP2";
-            this.BP2.Size = new System.Drawing.Size(22, 25);
-            this.BP2.TabIndex = 83;
-            this.BP2.Text = "2";
-            this.BP2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP2.UseVisualStyleBackColor = true;
-            this.BP2.Click += new System.EventHandler(this.BP_Click);
-            // 
-            // BF3
-            // 
-            this.BF3.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BF3.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BF3.FormattingEnabled = true;
-            this.BF3.Items.AddRange(new object[] {
-            "None",
-            "Power",
-            "Mute",
-            "HDMI",
-            "Line",
-            "IR",
-            "VolUp",
-            "VolDn",
-            "IS0",
-            "IS1",
-            "IS2",
-            "IS3",
-            "AUTO"});
-            this.BF3.Location = new System.Drawing.Point(431, 95);
-            this.BF3.Name = "BF3";
-            this.BF3.Size = new System.Drawing.Size(55, 23);
-            this.BF3.TabIndex = 144;
-            this.BF3.SelectedIndexChanged += new System.EventHandler(this.BF_SelectedIndexChanged);
-            // 
-            // BP4
-            // 
-            this.BP4.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-            this.BP4.Appearance = System.Windows.Forms.Appearance.Button;
-            this.BP4.AutoCheck = false;
-            this.BP4.AutoSize = true;
-            this.BP4.BackColor = System.Drawing.Color.Transparent;
-            this.BP4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.BP4.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP4.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.BP4.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.BP4.FlatAppearance.BorderSize = 0;
-            this.BP4.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.BP4.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.BP4.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.BP4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BP4.ImageIndex = 0;
-            this.BP4.ImageList = this.PBImageList;
-            this.BP4.Location = new System.Drawing.Point(256, 117);
-            this.BP4.Margin = new System.Windows.Forms.Padding(0);
-            this.BP4.Name = "BP4";
-            this.BP4.Size = new System.Drawing.Size(22, 25);
-            this.BP4.TabIndex = 85;
-            this.BP4.Text = "4";
-            this.BP4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP4.UseVisualStyleBackColor = true;
-            this.BP4.Click += new System.EventHandler(this.BP_Click);
-            // 
-            // BF1
-            // 
-            this.BF1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BF1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BF1.FormattingEnabled = true;
-            this.BF1.Items.AddRange(new object[] {
-            "None",
-            "Power",
-            "Mute",
-            "HDMI",
-            "Line",
-            "IR",
-            "VolUp",
-            "VolDn",
-            "IS0",
-            "IS1",
-            "IS2",
-            "IS3",
-            "AUTO"});
-            this.BF1.Location = new System.Drawing.Point(431, 70);
-            this.BF1.Name = "BF1";
-            this.BF1.Size = new System.Drawing.Size(55, 23);
-            this.BF1.TabIndex = 143;
-            this.BF1.SelectedIndexChanged += new System.EventHandler(this.BF_SelectedIndexChanged);
-            // 
-            // BP1
-            // 
-            this.BP1.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-            this.BP1.Appearance = System.Windows.Forms.Appearance.Button;
-            this.BP1.AutoCheck = false;
-            this.BP1.AutoSize = true;
-            this.BP1.BackColor = System.Drawing.Color.Transparent;
-            this.BP1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.BP1.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.BP1.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.BP1.FlatAppearance.BorderSize = 0;
-            this.BP1.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.BP1.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.BP1.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.BP1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BP1.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.BP1.ImageIndex = 0;
-            this.BP1.ImageList = this.PBImageList;
-            this.BP1.Location = new System.Drawing.Point(283, 67);
-            this.BP1.Margin = new System.Windows.Forms.Padding(0);
-            this.BP1.Name = "BP1";
-            this.BP1.Size = new System.Drawing.Size(22, 25);
-            this.BP1.TabIndex = 73;
-            this.BP1.Text = "1";
-            this.BP1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP1.UseVisualStyleBackColor = true;
-            this.BP1.Click += new System.EventHandler(this.BP_Click);
-            // 
-            // BP3
-            // 
-            this.BP3.AccessibleRole = System.Windows.Forms.AccessibleRole.None;
-            this.BP3.Appearance = System.Windows.Forms.Appearance.Button;
-            this.BP3.AutoCheck = false;
-            this.BP3.AutoSize = true;
-            this.BP3.BackColor = System.Drawing.Color.Transparent;
-            this.BP3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.BP3.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP3.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.BP3.FlatAppearance.BorderColor = System.Drawing.Color.White;
-            this.BP3.FlatAppearance.BorderSize = 0;
-            this.BP3.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.BP3.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.BP3.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.BP3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BP3.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.BP3.ImageIndex = 0;
-            this.BP3.ImageList = this.PBImageList;
-            this.BP3.Location = new System.Drawing.Point(283, 92);
-            this.BP3.Margin = new System.Windows.Forms.Padding(0);
-            this.BP3.Name = "BP3";
-            this.BP3.Size = new System.Drawing.Size(22, 25);
-            this.BP3.TabIndex = 82;
-            this.BP3.Text = "3";
-            this.BP3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BP3.UseVisualStyleBackColor = true;
-            this.BP3.Click += new System.EventHandler(this.BP_Click);
-            // 
-            // labelLeftFunc
-            // 
-            this.labelLeftFunc.AutoSize = true;
-            this.labelLeftFunc.Location = new System.Drawing.Point(75, 51);
-            this.labelLeftFunc.Name = "labelLeftFunc";
-            this.labelLeftFunc.Size = new System.Drawing.Size(42, 15);
-            this.labelLeftFunc.TabIndex = 142;
-            this.labelLeftFunc.Text = "Function";
-            // 
-            // BF6
-            // 
-            this.BF6.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BF6.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BF6.FormattingEnabled = true;
-            this.BF6.Items.AddRange(new object[] {
-            "None",
-            "Power",
-            "Mute",
-            "HDMI",
-            "Line",
-            "IR",
-            "VolUp",
-            "VolDn",
-            "IS0",
-            "IS1",
-            "IS2",
-            "IS3",
-            "AUTO"});
-            this.BF6.Location = new System.Drawing.Point(69, 144);
-            this.BF6.Name = "BF6";
-            this.BF6.Size = new System.Drawing.Size(55, 23);
-            this.BF6.TabIndex = 140;
-            this.BF6.SelectedIndexChanged += new System.EventHandler(this.BF_SelectedIndexChanged);
-            // 
-            // BF4
-            // 
-            this.BF4.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BF4.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BF4.FormattingEnabled = true;
-            this.BF4.Items.AddRange(new object[] {
-            "None",
-            "Power",
-            "Mute",
-            "HDMI",
-            "Line",
-            "IR",
-            "VolUp",
-            "VolDn",
-            "IS0",
-            "IS1",
-            "IS2",
-            "IS3",
-            "AUTO"});
-            this.BF4.Location = new System.Drawing.Point(69, 119);
-            this.BF4.Name = "BF4";
-            this.BF4.Size = new System.Drawing.Size(55, 23);
-            this.BF4.TabIndex = 139;
-            this.BF4.SelectedIndexChanged += new System.EventHandler(this.BF_SelectedIndexChanged);
-            // 
-            // BF2
-            // 
-            this.BF2.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BF2.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BF2.FormattingEnabled = true;
-            this.BF2.Items.AddRange(new object[] {
-            "None",
-            "Power",
-            "Mute",
-            "HDMI",
-            "Line",
-            "IR",
-            "VolUp",
-            "VolDn",
-            "IS0",
-            "IS1",
-            "IS2",
-            "IS3",
-            "AUTO"});
-            this.BF2.Location = new System.Drawing.Point(69, 94);
-            this.BF2.Name = "BF2";
-            this.BF2.Size = new System.Drawing.Size(55, 23);
-            this.BF2.TabIndex = 138;
-            this.BF2.SelectedIndexChanged += new System.EventHandler(this.BF_SelectedIndexChanged);
-            // 
-            // BF0
-            // 
-            this.BF0.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BF0.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BF0.FormattingEnabled = true;
-            this.BF0.Items.AddRange(new object[] {
-            "None",
-            "Power",
-            "Mute",
-            "HDMI",
-            "Line",
-            "IR",
-            "VolUp",
-            "VolDn",
-            "IS0",
-            "IS1",
-            "IS2",
-            "IS3",
-            "AUTO"});
-            this.BF0.Location = new System.Drawing.Point(69, 69);
-            this.BF0.Name = "BF0";
-            this.BF0.Size = new System.Drawing.Size(55, 23);
-            this.BF0.TabIndex = 137;
-            this.BF0.SelectedIndexChanged += new System.EventHandler(this.BF_SelectedIndexChanged);
-            // 
-            // BT7
-            // 
-            this.BT7.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BT7.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BT7.FormattingEnabled = true;
-            this.BT7.Items.AddRange(new object[] {
-            "TOG",
-            "MOM"});
-            this.BT7.Location = new System.Drawing.Point(381, 144);
-            this.BT7.Name = "BT7";
-            this.BT7.Size = new System.Drawing.Size(50, 23);
-            this.BT7.TabIndex = 136;
-            this.BT7.Tag = "7";
-            this.BT7.SelectedIndexChanged += new System.EventHandler(this.BT_SelectedIndexChanged);
-            // 
-            // BT5
-            // 
-            this.BT5.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BT5.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BT5.FormattingEnabled = true;
-            this.BT5.Items.AddRange(new object[] {
-            "TOG",
-            "MOM"});
-            this.BT5.Location = new System.Drawing.Point(381, 119);
-            this.BT5.Name = "BT5";
-            this.BT5.Size = new System.Drawing.Size(50, 23);
-            this.BT5.TabIndex = 135;
-            this.BT5.Tag = "5";
-            this.BT5.SelectedIndexChanged += new System.EventHandler(this.BT_SelectedIndexChanged);
-            // 
-            // BT3
-            // 
-            this.BT3.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BT3.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BT3.FormattingEnabled = true;
-            this.BT3.Items.AddRange(new object[] {
-            "TOG",
-            "MOM"});
-            this.BT3.Location = new System.Drawing.Point(381, 94);
-            this.BT3.Name = "BT3";
-            this.BT3.Size = new System.Drawing.Size(50, 23);
-            this.BT3.TabIndex = 134;
-            this.BT3.Tag = "3";
-            this.BT3.SelectedIndexChanged += new System.EventHandler(this.BT_SelectedIndexChanged);
-            // 
-            // labelRightType
-            // 
-            this.labelRightType.AutoSize = true;
-            this.labelRightType.Location = new System.Drawing.Point(392, 51);
-            this.labelRightType.Name = "labelRightType";
-            this.labelRightType.Size = new System.Drawing.Size(29, 15);
-            this.labelRightType.TabIndex = 133;
-            this.labelRightType.Text = "Type";
-            // 
-            // BT1
-            // 
-            this.BT1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BT1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BT1.FormattingEnabled = true;
-            this.BT1.Items.AddRange(new object[] {
-            "TOG",
-            "MOM"});
-            this.BT1.Location = new System.Drawing.Point(381, 69);
-            this.BT1.Name = "BT1";
-            this.BT1.Size = new System.Drawing.Size(50, 23);
-            this.BT1.TabIndex = 132;
-            this.BT1.Tag = "1";
-            this.BT1.SelectedIndexChanged += new System.EventHandler(this.BT_SelectedIndexChanged);
-            // 
-            // BT6
-            // 
-            this.BT6.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BT6.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BT6.FormattingEnabled = true;
-            this.BT6.Items.AddRange(new object[] {
-            "TOG",
-            "MOM"});
-            this.BT6.Location = new System.Drawing.Point(128, 144);
-            this.BT6.Name = "BT6";
-            this.BT6.Size = new System.Drawing.Size(50, 23);
-            this.BT6.TabIndex = 131;
-            this.BT6.Tag = "6";
-            this.BT6.SelectedIndexChanged += new System.EventHandler(this.BT_SelectedIndexChanged);
-            // 
-            // BT4
-            // 
-            this.BT4.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BT4.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BT4.FormattingEnabled = true;
-            this.BT4.Items.AddRange(new object[] {
-            "TOG",
-            "MOM"});
-            this.BT4.Location = new System.Drawing.Point(128, 119);
-            this.BT4.Name = "BT4";
-            this.BT4.Size = new System.Drawing.Size(50, 23);
-            this.BT4.TabIndex = 130;
-            this.BT4.Tag = "4";
-            this.BT4.SelectedIndexChanged += new System.EventHandler(this.BT_SelectedIndexChanged);
-            // 
-            // BT2
-            // 
-            this.BT2.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BT2.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BT2.FormattingEnabled = true;
-            this.BT2.Items.AddRange(new object[] {
-            "TOG",
-            "MOM"});
-            this.BT2.Location = new System.Drawing.Point(128, 94);
-            this.BT2.Name = "BT2";
-            this.BT2.Size = new System.Drawing.Size(50, 23);
-            this.BT2.TabIndex = 129;
-            this.BT2.Tag = "2";
-            this.BT2.SelectedIndexChanged += new System.EventHandler(this.BT_SelectedIndexChanged);
-            // 
-            // labelLeftType
-            // 
-            this.labelLeftType.AutoSize = true;
-            this.labelLeftType.Location = new System.Drawing.Point(139, 51);
-            this.labelLeftType.Name = "labelLeftType";
-            this.labelLeftType.Size = new System.Drawing.Size(29, 15);
-            this.labelLeftType.TabIndex = 128;
-            this.labelLeftType.Text = "Type";
-            // 
-            // BT0
-            // 
-            this.BT0.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BT0.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BT0.FormattingEnabled = true;
-            this.BT0.Items.AddRange(new object[] {
-            "TOG",
-            "MOM"});
-            this.BT0.Location = new System.Drawing.Point(128, 69);
-            this.BT0.Name = "BT0";
-            this.BT0.Size = new System.Drawing.Size(50, 23);
-            this.BT0.TabIndex = 127;
-            this.BT0.Tag = "0";
-            this.BT0.SelectedIndexChanged += new System.EventHandler(this.BT_SelectedIndexChanged);
-            // 
-            // BG7
-            // 
-            this.BG7.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BG7.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BG7.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BG7.FormattingEnabled = true;
-            this.BG7.Items.AddRange(new object[] {
-            "None",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
-            this.BG7.Location = new System.Drawing.Point(331, 144);
-            this.BG7.Name = "BG7";
-            this.BG7.Size = new System.Drawing.Size(50, 23);
-            this.BG7.TabIndex = 126;
-            this.BG7.SelectedIndexChanged += new System.EventHandler(this.BG_SelectedIndexChanged);
-            // 
-            // BG5
-            // 
-            this.BG5.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BG5.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BG5.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BG5.FormattingEnabled = true;
-            this.BG5.Items.AddRange(new object[] {
-            "None",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
-            this.BG5.Location = new System.Drawing.Point(331, 119);
-            this.BG5.Name = "BG5";
-            this.BG5.Size = new System.Drawing.Size(50, 23);
-            this.BG5.TabIndex = 125;
-            this.BG5.SelectedIndexChanged += new System.EventHandler(this.BG_SelectedIndexChanged);
-            // 
-            // BG3
-            // 
-            this.BG3.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BG3.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BG3.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BG3.FormattingEnabled = true;
-            this.BG3.Items.AddRange(new object[] {
-            "None",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
-            this.BG3.Location = new System.Drawing.Point(331, 94);
-            this.BG3.Name = "BG3";
-            this.BG3.Size = new System.Drawing.Size(50, 23);
-            this.BG3.TabIndex = 124;
-            this.BG3.SelectedIndexChanged += new System.EventHandler(this.BG_SelectedIndexChanged);
-            // 
-            // BG1
-            // 
-            this.BG1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BG1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BG1.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BG1.FormattingEnabled = true;
-            this.BG1.Items.AddRange(new object[] {
-            "None",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
-            this.BG1.Location = new System.Drawing.Point(331, 69);
-            this.BG1.Name = "BG1";
-            this.BG1.Size = new System.Drawing.Size(50, 23);
-            this.BG1.TabIndex = 123;
-            this.BG1.SelectedIndexChanged += new System.EventHandler(this.BG_SelectedIndexChanged);
-            // 
-            // BG6
-            // 
-            this.BG6.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BG6.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BG6.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BG6.FormattingEnabled = true;
-            this.BG6.ItemHeight = 15;
-            this.BG6.Items.AddRange(new object[] {
-            "None",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
-            this.BG6.Location = new System.Drawing.Point(182, 144);
-            this.BG6.Name = "BG6";
-            this.BG6.Size = new System.Drawing.Size(50, 23);
-            this.BG6.TabIndex = 122;
-            this.BG6.SelectedIndexChanged += new System.EventHandler(this.BG_SelectedIndexChanged);
-            // 
-            // BG4
-            // 
-            this.BG4.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BG4.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BG4.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BG4.FormattingEnabled = true;
-            this.BG4.ItemHeight = 15;
-            this.BG4.Items.AddRange(new object[] {
-            "None",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
-            this.BG4.Location = new System.Drawing.Point(182, 119);
-            this.BG4.Name = "BG4";
-            this.BG4.Size = new System.Drawing.Size(50, 23);
-            this.BG4.TabIndex = 121;
-            this.BG4.SelectedIndexChanged += new System.EventHandler(this.BG_SelectedIndexChanged);
-            // 
-            // BG2
-            // 
-            this.BG2.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BG2.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BG2.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BG2.FormattingEnabled = true;
-            this.BG2.ItemHeight = 15;
-            this.BG2.Items.AddRange(new object[] {
-            "None",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
-            this.BG2.Location = new System.Drawing.Point(182, 94);
-            this.BG2.Name = "BG2";
-            this.BG2.Size = new System.Drawing.Size(50, 23);
-            this.BG2.TabIndex = 120;
-            this.BG2.SelectedIndexChanged += new System.EventHandler(this.BG_SelectedIndexChanged);
-            // 
-            // BG0
-            // 
-            this.BG0.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.BG0.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.BG0.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BG0.FormattingEnabled = true;
-            this.BG0.ItemHeight = 15;
-            this.BG0.Items.AddRange(new object[] {
-            "None",
-            "1",
-            "2",
-            "3",
-            "4",
-            "5",
-            "6",
-            "7",
-            "8"});
-            this.BG0.Location = new System.Drawing.Point(182, 69);
-            this.BG0.Name = "BG0";
-            this.BG0.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.BG0.Size = new System.Drawing.Size(50, 23);
-            this.BG0.TabIndex = 119;
-            this.BG0.SelectedIndexChanged += new System.EventHandler(this.BG_SelectedIndexChanged);
-            // 
-            // labelRightName
-            // 
-            this.labelRightName.AutoSize = true;
-            this.labelRightName.Location = new System.Drawing.Point(500, 51);
-            this.labelRightName.Name = "labelRightName";
-            this.labelRightName.Size = new System.Drawing.Size(32, 15);
-            this.labelRightName.TabIndex = 118;
-            this.labelRightName.Text = "Name";
-            //
-            // labelLeftName
-            //
-            this.labelLeftName.AutoSize = true;
-            this.labelLeftName.Location = new System.Drawing.Point(19, 51);
-            this.labelLeftName.Name = "labelLeftName";
-            this.labelLeftName.Size = new System.Drawing.Size(32, 15);
-            this.labelLeftName.TabIndex = 117;
-            this.labelLeftName.Text = "Name";
-            // 
-            // labelRightEnable
-            //
-            this.labelRightEnable.AutoSize = true;
-            this.labelRightEnable.Location = new System.Drawing.Point(298, 171);
-            this.labelRightEnable.Name = "labelRightEnable";
-            this.labelRightEnable.Size = new System.Drawing.Size(40, 15);
-            this.labelRightEnable.TabIndex = 116;
-            this.labelRightEnable.Text = "Enable?";
-            // 
-            // labelLeftEnable
-            // 
-            this.labelLeftEnable.AutoSize = true;
-            this.labelLeftEnable.Location = new System.Drawing.Point(224, 171);
-            this.labelLeftEnable.Name = "labelLeftEnable";
-            this.labelLeftEnable.Size = new System.Drawing.Size(40, 15);
-            this.labelLeftEnable.TabIndex = 115;
-            this.labelLeftEnable.Text = "Enable?";
-            // 
-            // labelRightGroup
-            // 
-            this.labelRightGroup.AutoSize = true;
-            this.labelRightGroup.Location = new System.Drawing.Point(324, 51);
-            this.labelRightGroup.Name = "labelRightGroup";
-            this.labelRightGroup.Size = new System.Drawing.Size(59, 15);
-            this.labelRightGroup.TabIndex = 114;
-            this.labelRightGroup.Text = "Radio Group";
-            // 
-            // labelLeftGroup
-            // 
-            this.labelLeftGroup.AutoSize = true;
-            this.labelLeftGroup.Location = new System.Drawing.Point(178, 51);
-            this.labelLeftGroup.Name = "labelLeftGroup";
-            this.labelLeftGroup.Size = new System.Drawing.Size(59, 15);
-            this.labelLeftGroup.TabIndex = 113;
-            this.labelLeftGroup.Text = "Radio Group";
-            // 
-            // buttonBNUpdate
-            // 
-            this.buttonBNUpdate.BackColor = System.Drawing.Color.Transparent;
-            this.buttonBNUpdate.Enabled = false;
-            this.buttonBNUpdate.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.buttonBNUpdate.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.buttonBNUpdate.Location = new System.Drawing.Point(217, 213);
-            this.buttonBNUpdate.Name = "buttonBNUpdate";
-            this.buttonBNUpdate.Size = new System.Drawing.Size(99, 23);
-            this.buttonBNUpdate.TabIndex = 104;
-            this.buttonBNUpdate.Tag = "1";
-            this.buttonBNUpdate.Text = "Update Names";
-            this.buttonBNUpdate.UseVisualStyleBackColor = false;
-            this.buttonBNUpdate.Click += new System.EventHandler(this.buttonBNUpdate_Click);
-            // 
-            // BE7
-            // 
-            this.BE7.AutoSize = true;
-            this.BE7.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE7.Location = new System.Drawing.Point(311, 148);
-            this.BE7.Name = "BE7";
-            this.BE7.Size = new System.Drawing.Size(15, 14);
-            this.BE7.TabIndex = 103;
-            this.BE7.TabStop = false;
-            this.BE7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE7.UseVisualStyleBackColor = true;
-            this.BE7.Click += new System.EventHandler(this.BE_Click);
-            // 
-            // BE5
-            // 
-            this.BE5.AutoSize = true;
-            this.BE5.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE5.Location = new System.Drawing.Point(311, 123);
-            this.BE5.Name = "BE5";
-            this.BE5.Size = new System.Drawing.Size(15, 14);
-            this.BE5.TabIndex = 102;
-            this.BE5.TabStop = false;
-            this.BE5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE5.UseVisualStyleBackColor = true;
-            this.BE5.Click += new System.EventHandler(this.BE_Click);
-            // 
-            // BE3
-            // 
-            this.BE3.AutoSize = true;
-            this.BE3.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE3.Location = new System.Drawing.Point(311, 98);
-            this.BE3.Name = "BE3";
-            this.BE3.Size = new System.Drawing.Size(15, 14);
-            this.BE3.TabIndex = 101;
-            this.BE3.TabStop = false;
-            this.BE3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE3.UseVisualStyleBackColor = true;
-            this.BE3.Click += new System.EventHandler(this.BE_Click);
-            // 
-            // BE1
-            // 
-            this.BE1.AutoSize = true;
-            this.BE1.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE1.Location = new System.Drawing.Point(311, 73);
-            this.BE1.Name = "BE1";
-            this.BE1.Size = new System.Drawing.Size(15, 14);
-            this.BE1.TabIndex = 100;
-            this.BE1.TabStop = false;
-            this.BE1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE1.UseVisualStyleBackColor = true;
-            this.BE1.Click += new System.EventHandler(this.BE_Click);
-            // 
-            // BE6
-            // 
-            this.BE6.AutoSize = true;
-            this.BE6.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE6.Location = new System.Drawing.Point(237, 148);
-            this.BE6.Name = "BE6";
-            this.BE6.Size = new System.Drawing.Size(15, 14);
-            this.BE6.TabIndex = 99;
-            this.BE6.TabStop = false;
-            this.BE6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE6.UseVisualStyleBackColor = true;
-            this.BE6.Click += new System.EventHandler(this.BE_Click);
-            // 
-            // BE4
-            // 
-            this.BE4.AutoSize = true;
-            this.BE4.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE4.Location = new System.Drawing.Point(237, 123);
-            this.BE4.Name = "BE4";
-            this.BE4.Size = new System.Drawing.Size(15, 14);
-            this.BE4.TabIndex = 98;
-            this.BE4.TabStop = false;
-            this.BE4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE4.UseVisualStyleBackColor = true;
-            this.BE4.Click += new System.EventHandler(this.BE_Click);
-            // 
-            // BE2
-            // 
-            this.BE2.AutoSize = true;
-            this.BE2.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE2.Location = new System.Drawing.Point(237, 98);
-            this.BE2.Name = "BE2";
-            this.BE2.Size = new System.Drawing.Size(15, 14);
-            this.BE2.TabIndex = 97;
-            this.BE2.TabStop = false;
-            this.BE2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE2.UseVisualStyleBackColor = true;
-            this.BE2.Click += new System.EventHandler(this.BE_Click);
-            // 
-            // BE0
-            // 
-            this.BE0.AutoSize = true;
-            this.BE0.CheckAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE0.Location = new System.Drawing.Point(237, 73);
-            this.BE0.Name = "BE0";
-            this.BE0.Size = new System.Drawing.Size(15, 14);
-            this.BE0.TabIndex = 0;
-            this.BE0.TabStop = false;
-            this.BE0.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.BE0.UseVisualStyleBackColor = true;
-            this.BE0.Click += new System.EventHandler(this.BE_Click);
-            // 
-            // textBoxButtonString7
-            // 
-            this.textBoxButtonString7.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxButtonString7.Location = new System.Drawing.Point(485, 145);
-            this.textBoxButtonString7.MaxLength = 8;
-            this.textBoxButtonString7.Name = "textBoxButtonString7";
-            this.textBoxButtonString7.Size = new System.Drawing.Size(60, 20);
-            this.textBoxButtonString7.TabIndex = 96;
-            this.textBoxButtonString7.TextChanged += new System.EventHandler(this.buttonBNUpdate_TextChanged);
-            // 
-            // textBoxButtonString5
-            // 
-            this.textBoxButtonString5.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxButtonString5.Location = new System.Drawing.Point(485, 120);
-            this.textBoxButtonString5.MaxLength = 8;
-            this.textBoxButtonString5.Name = "textBoxButtonString5";
-            this.textBoxButtonString5.Size = new System.Drawing.Size(60, 20);
-            this.textBoxButtonString5.TabIndex = 95;
-            this.textBoxButtonString5.TextChanged += new System.EventHandler(this.buttonBNUpdate_TextChanged);
-            // 
-            // textBoxButtonString3
-            // 
-            this.textBoxButtonString3.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxButtonString3.Location = new System.Drawing.Point(485, 95);
-            this.textBoxButtonString3.MaxLength = 8;
-            this.textBoxButtonString3.Name = "textBoxButtonString3";
-            this.textBoxButtonString3.Size = new System.Drawing.Size(60, 20);
-            this.textBoxButtonString3.TabIndex = 94;
-            this.textBoxButtonString3.TextChanged += new System.EventHandler(this.buttonBNUpdate_TextChanged);
-            // 
-            // textBoxButtonString1
-            // 
-            this.textBoxButtonString1.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxButtonString1.Location = new System.Drawing.Point(486, 70);
-            this.textBoxButtonString1.MaxLength = 8;
-            this.textBoxButtonString1.Name = "textBoxButtonString1";
-            this.textBoxButtonString1.Size = new System.Drawing.Size(60, 20);
-            this.textBoxButtonString1.TabIndex = 93;
-            this.textBoxButtonString1.TextChanged += new System.EventHandler(this.buttonBNUpdate_TextChanged);
-            // 
-            // textBoxButtonString6
-            // 
-            this.textBoxButtonString6.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxButtonString6.Location = new System.Drawing.Point(5, 145);
-            this.textBoxButtonString6.MaxLength = 8;
-            this.textBoxButtonString6.Name = "textBoxButtonString6";
-            this.textBoxButtonString6.Size = new System.Drawing.Size(60, 20);
-            this.textBoxButtonString6.TabIndex = 91;
-            this.textBoxButtonString6.TextChanged += new System.EventHandler(this.buttonBNUpdate_TextChanged);
-            // 
-            // textBoxButtonString4
-            // 
-            this.textBoxButtonString4.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxButtonString4.Location = new System.Drawing.Point(5, 120);
-            this.textBoxButtonString4.MaxLength = 8;
-            this.textBoxButtonString4.Name = "textBoxButtonString4";
-            this.textBoxButtonString4.Size = new System.Drawing.Size(60, 20);
-            this.textBoxButtonString4.TabIndex = BUTTONSIZE;
-            this.textBoxButtonString4.TextChanged += new System.EventHandler(this.buttonBNUpdate_TextChanged);
-            // 
-            // textBoxButtonString2
-            // 
-            this.textBoxButtonString2.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxButtonString2.Location = new System.Drawing.Point(5, 95);
-            this.textBoxButtonString2.MaxLength = 8;
-            this.textBoxButtonString2.Name = "textBoxButtonString2";
-            this.textBoxButtonString2.Size = new System.Drawing.Size(60, 20);
-            this.textBoxButtonString2.TabIndex = 89;
-            this.textBoxButtonString2.TextChanged += new System.EventHandler(this.buttonBNUpdate_TextChanged);
-            // 
-            // textBoxButtonString0
-            // 
-            this.textBoxButtonString0.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxButtonString0.Location = new System.Drawing.Point(5, 70);
-            this.textBoxButtonString0.MaxLength = 8;
-            this.textBoxButtonString0.Name = "textBoxButtonString0";
-            this.textBoxButtonString0.Size = new System.Drawing.Size(60, 20);
-            this.textBoxButtonString0.TabIndex = 88;
-            this.textBoxButtonString0.TextChanged += new System.EventHandler(this.buttonBNUpdate_TextChanged);
-            // 
-            // SerialTab
-            // 
-            this.SerialTab.Controls.Add(this.CommandGroupBox);
-            this.SerialTab.Location = new System.Drawing.Point(4, 22);
-            this.SerialTab.Name = "SerialTab";
-            this.SerialTab.Size = new System.Drawing.Size(556, 299);
-            this.SerialTab.TabIndex = 6;
-            this.SerialTab.Text = "COMMANDS";
-            this.SerialTab.UseVisualStyleBackColor = true;
-            // 
-            // CommandGroupBox
-            // 
-            this.CommandGroupBox.BackColor = System.Drawing.Color.Transparent;
-            this.CommandGroupBox.Controls.Add(this.ConfigUpdatePB);
-            this.CommandGroupBox.Controls.Add(this.btnConfigClear);
-            this.CommandGroupBox.Controls.Add(this.ConfigRTB);
-            this.CommandGroupBox.Controls.Add(this.panelIR);
-            this.CommandGroupBox.Controls.Add(this.pnlSerial);
-            this.CommandGroupBox.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.CommandGroupBox.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.CommandGroupBox.Location = new System.Drawing.Point(6, 2);
-            this.CommandGroupBox.Name = "CommandGroupBox";
-            this.CommandGroupBox.Size = new System.Drawing.Size(547, 275);
-            this.CommandGroupBox.TabIndex = 66;
-            this.CommandGroupBox.TabStop = false;
-            this.CommandGroupBox.Text = "Command Configuration";
-            // 
-            // ConfigUpdatePB
-            // 
-            this.ConfigUpdatePB.BackColor = System.Drawing.Color.Transparent;
-            this.ConfigUpdatePB.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ConfigUpdatePB.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.ConfigUpdatePB.Location = new System.Drawing.Point(471, 45);
-            this.ConfigUpdatePB.Name = "ConfigUpdatePB";
-            this.ConfigUpdatePB.Size = new System.Drawing.Size(68, 23);
-            this.ConfigUpdatePB.TabIndex = 68;
-            this.ConfigUpdatePB.Tag = "1";
-            this.ConfigUpdatePB.Text = "Update";
-            this.ConfigUpdatePB.UseVisualStyleBackColor = false;
-            this.ConfigUpdatePB.Visible = false;
-            this.ConfigUpdatePB.Click += new System.EventHandler(this.ConfigUpdate_Click);
-            // 
-            // btnConfigClear
-            // 
-            this.btnConfigClear.BackColor = System.Drawing.Color.Transparent;
-            this.btnConfigClear.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnConfigClear.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.btnConfigClear.Location = new System.Drawing.Point(471, 13);
-            this.btnConfigClear.Name = "btnConfigClear";
-            this.btnConfigClear.Size = new System.Drawing.Size(68, 23);
-            this.btnConfigClear.TabIndex = 67;
-            this.btnConfigClear.Tag = "1";
-            this.btnConfigClear.Text = "Clear";
-            this.btnConfigClear.UseVisualStyleBackColor = false;
-            this.btnConfigClear.Click += new System.EventHandler(this.btnConfigClear_Click);
-            // 
-            // ConfigRTB
-            // 
-            this.ConfigRTB.Font = new System.Drawing.Font("Courier New", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ConfigRTB.Location = new System.Drawing.Point(6, 122);
-            this.ConfigRTB.Name = "ConfigRTB";
-            this.ConfigRTB.ReadOnly = true;
-            this.ConfigRTB.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.Vertical;
-            this.ConfigRTB.Size = new System.Drawing.Size(459, 141);
-            this.ConfigRTB.TabIndex = 66;
-            this.ConfigRTB.TabStop = false;
-            this.ConfigRTB.Text = "";
-            // 
-            // panelIR
-            // 
-            this.panelIR.Controls.Add(this.comboBoxSonyMode);
-            this.panelIR.Controls.Add(this.labelSonyMode);
-            this.panelIR.Controls.Add(this.labelIRProtocol);
-            this.panelIR.Controls.Add(this.textBoxIRLSBCmd);
-            this.panelIR.Controls.Add(this.labelIRLSBCmd);
-            this.panelIR.Controls.Add(this.comboBoxIRProtocol);
-            this.panelIR.Controls.Add(this.textBoxIRMSB);
-            this.panelIR.Controls.Add(this.labelIRMSB);
-            this.panelIR.Controls.Add(this.textBoxIRLSB);
-            this.panelIR.Controls.Add(this.labelIRLSB);
-            this.panelIR.Controls.Add(this.IRInsertPB);
-            this.panelIR.Location = new System.Drawing.Point(177, 11);
-            this.panelIR.Name = "panelIR";
-            this.panelIR.Size = new System.Drawing.Size(284, 95);
-            this.panelIR.TabIndex = 84;
-            // 
-            // comboBoxSonyMode
-            // 
-            this.comboBoxSonyMode.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
-            this.comboBoxSonyMode.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.comboBoxSonyMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxSonyMode.FormattingEnabled = true;
-            this.comboBoxSonyMode.Items.AddRange(new object[] {
-            "Normal (20bits Long)",
-            "Legacy (20bits Short)",
-            "Legacy (20bits None)",
-            "Normal (12bits Long)",
-            "Legacy (12bits Short)",
-            "Legacy (12bits None)"});
-            this.comboBoxSonyMode.Location = new System.Drawing.Point(164, 65);
-            this.comboBoxSonyMode.MaxDropDownItems = 2;
-            this.comboBoxSonyMode.Name = "comboBoxSonyMode";
-            this.comboBoxSonyMode.Size = new System.Drawing.Size(110, 23);
-            this.comboBoxSonyMode.TabIndex = 85;
-            this.comboBoxSonyMode.SelectedIndexChanged += new System.EventHandler(this.comboBoxSonyMode_SelectedIndexChanged);
-            // 
-            // labelSonyMode
-            // 
-            this.labelSonyMode.AutoSize = true;
-            this.labelSonyMode.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelSonyMode.Location = new System.Drawing.Point(131, 69);
-            this.labelSonyMode.Name = "labelSonyMode";
-            this.labelSonyMode.Size = new System.Drawing.Size(33, 15);
-            this.labelSonyMode.TabIndex = 84;
-            this.labelSonyMode.Text = "Mode:";
-            // 
-            // labelIRProtocol
-            //
-            this.labelIRProtocol.AutoSize = true;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace GUI {
+    public partial class Form1 : Form {
+        /// <summary>
+        /// Creates every control and suspends layout before Part2 through Part6 run.
+        /// </summary>
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            this.StatusStrip = new System.Windows.Forms.StatusStrip();
+            this.LabelStatusStrip = new System.Windows.Forms.ToolStripStatusLabel();
+            this.LabelUSBStatus = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.LabelUSBError = new System.Windows.Forms.ToolStripStatusLabel();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.LEDImageList = new System.Windows.Forms.ImageList(this.components);
+            this.ToolBar = new System.Windows.Forms.ToolStrip();
+            this.ToolBarExitButton = new System.Windows.Forms.ToolStripButton();
+            this.ToolBarOpenButton = new System.Windows.Forms.ToolStripButton();
+            this.ToolBarSaveButton = new System.Windows.Forms.ToolStripButton();
+            this.ToolBarToolsButton = new System.Windows.Forms.ToolStripDropDownButton();
+            this.FactoryDefaultMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ImportEDIDMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ExportEDIDMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.writeEDIDToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.firmwareUpdateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.lANUpdateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolBarHelpButton = new System.Windows.Forms.ToolStripButton();
+            this.DevSelector = new System.Windows.Forms.ToolStripComboBox();
+            this.SerialNumber = new System.Windows.Forms.ToolStripTextBox();
+            this.DeviceName = new System.Windows.Forms.ToolStripTextBox();
+            this.PowerLedImageList = new System.Windows.Forms.ImageList(this.components);
+            this.PBImageList = new System.Windows.Forms.ImageList(this.components);
+            this.WaitMessage = new System.Windows.Forms.Label();
+            this.timerElapsed = new System.Windows.Forms.Timer(this.components);
+            this.ControlsGroup = new System.Windows.Forms.GroupBox();
+            this.SystemGroup = new System.Windows.Forms.GroupBox();
+            this.SystemTabs = new System.Windows.Forms.TabControl();
+            this.AudioTab = new System.Windows.Forms.TabPage();
+            this.ControlGroup = new System.Windows.Forms.GroupBox();
+            this.AutoDetectGroupBox = new System.Windows.Forms.GroupBox();
+            this.labelInputPriority = new System.Windows.Forms.Label();
+            this.labelAutoOffTimer = new System.Windows.Forms.Label();
+            this.LabelEncoderPageSensor = new System.Windows.Forms.Label();
+            this.comboBoxInputPriority = new System.Windows.Forms.ComboBox();
+            this.PGSenseList = new System.Windows.Forms.ComboBox();
+            this.AutoOffTimeDelay = new System.Windows.Forms.NumericUpDown();
+            this.LabelAutoOffTimeDelay = new System.Windows.Forms.Label();
+            this.LabelAutoDetectList = new System.Windows.Forms.Label();
+            this.panelInputSelect = new System.Windows.Forms.Panel();
+            this.radioButtonInputHDBT3 = new System.Windows.Forms.RadioButton();
+            this.radioButtonInputHDBT2 = new System.Windows.Forms.RadioButton();
+            this.radioButtonInputHDBT1 = new System.Windows.Forms.RadioButton();
+            this.radioButtonInputHDMILocal = new System.Windows.Forms.RadioButton();
+            this.labelActiveInput = new System.Windows.Forms.Label();
+            this.AutoDetectList = new System.Windows.Forms.ComboBox();
+            this.LabelAutoDetectPB = new System.Windows.Forms.Label();
+            this.AutoDetectPB = new System.Windows.Forms.RadioButton();
+            this.GroupBoxTemperature = new System.Windows.Forms.GroupBox();
+            this.labelDutyCycle = new System.Windows.Forms.Label();
+            this.labelSystemTemp = new System.Windows.Forms.Label();
+            this.VCHDMIOUT = new System.Windows.Forms.Label();
+            this.GroupBoxAudioMix = new System.Windows.Forms.GroupBox();
+            this.HDMIPB = new System.Windows.Forms.RadioButton();
+            this.LabelLRPB = new System.Windows.Forms.Label();
+            this.LRPB = new System.Windows.Forms.RadioButton();
+            this.LabelHDArcModePB = new System.Windows.Forms.Label();
+            this.LabelHDMIPB = new System.Windows.Forms.Label();
+            this.HDArcModePB = new System.Windows.Forms.RadioButton();
+            this.LabelMonoPB = new System.Windows.Forms.Label();
+            this.MonoPB = new System.Windows.Forms.RadioButton();
+            this.GroupBoxOutputVolume = new System.Windows.Forms.GroupBox();
+            this.LRHDOutScroll = new System.Windows.Forms.HScrollBar();
+            this.VCLRHDOUT = new System.Windows.Forms.Label();
+            this.VolumeDownPB = new System.Windows.Forms.RadioButton();
+            this.LabelVolumeUpPB = new System.Windows.Forms.Label();
+            this.VolumeUpPB = new System.Windows.Forms.RadioButton();
+            this.LabelLVolumeDownButton = new System.Windows.Forms.Label();
+            this.LabelHDMIMuteButton = new System.Windows.Forms.Label();
+            this.HDMIMutePB = new System.Windows.Forms.RadioButton();
+            this.HDOutScroll = new System.Windows.Forms.VScrollBar();
+            this.LROutScroll = new System.Windows.Forms.VScrollBar();
+            this.GroupBoxLineInputGain = new System.Windows.Forms.GroupBox();
+            this.VCLineIN = new System.Windows.Forms.Label();
+            this.LRInScroll = new System.Windows.Forms.HScrollBar();
+            this.VCLineOUT = new System.Windows.Forms.Label();
+            this.CommunicationsTab = new System.Windows.Forms.TabPage();
+            this.LANGroupBox = new System.Windows.Forms.GroupBox();
+            this.LabelDHCPPB = new System.Windows.Forms.Label();
+            this.DHCPPB = new System.Windows.Forms.RadioButton();
+            this.LabelLanUpdatePB = new System.Windows.Forms.Label();
+            this.LanUpdatePB = new System.Windows.Forms.RadioButton();
+            this.LabelGateway = new System.Windows.Forms.Label();
+            this.GW4 = new System.Windows.Forms.NumericUpDown();
+            this.GW3 = new System.Windows.Forms.NumericUpDown();
+            this.GW2 = new System.Windows.Forms.NumericUpDown();
+            this.GW1 = new System.Windows.Forms.NumericUpDown();
+            this.LabelSubNetMask = new System.Windows.Forms.Label();
+            this.SN4 = new System.Windows.Forms.NumericUpDown();
+            this.SN3 = new System.Windows.Forms.NumericUpDown();
+            this.SN2 = new System.Windows.Forms.NumericUpDown();
+            this.SN1 = new System.Windows.Forms.NumericUpDown();
+            this.LabelIP = new System.Windows.Forms.Label();
+            this.IP4 = new System.Windows.Forms.NumericUpDown();
+            this.IP3 = new System.Windows.Forms.NumericUpDown();
+            this.IP2 = new System.Windows.Forms.NumericUpDown();
+            this.IP1 = new System.Windows.Forms.NumericUpDown();
+            this.DeviceGroupBox = new System.Windows.Forms.GroupBox();
+            this.CurrentID = new System.Windows.Forms.Label();
+            this.DeviceID = new System.Windows.Forms.NumericUpDown();
+            this.LabelCurrentDeviceID = new System.Windows.Forms.Label();
+            this.LabelDeviceID = new System.Windows.Forms.Label();
+            this.Serial2GroupBox = new System.Windows.Forms.GroupBox();
+            this.UIBaudRate = new System.Windows.Forms.ComboBox();
+            this.RS232BaudRate = new System.Windows.Forms.ComboBox();
+            this.UIParity = new System.Windows.Forms.ComboBox();
+            this.LabelHDBTRS232BypassButton = new System.Windows.Forms.Label();
+            this.HDBTRS232BypassPB = new System.Windows.Forms.RadioButton();
+            this.LabelVSAUIButton = new System.Windows.Forms.Label();
+            this.VSAUIPB = new System.Windows.Forms.RadioButton();
+            this.LabelRS232PassThruPB = new System.Windows.Forms.Label();
+            this.LabelRS232Parity = new System.Windows.Forms.Label();
+            this.RS232PassThruPB = new System.Windows.Forms.RadioButton();
+            this.LabelRS232BaudRate = new System.Windows.Forms.Label();
+            this.RS232Parity = new System.Windows.Forms.ComboBox();
+            this.labelUIRS232 = new System.Windows.Forms.Label();
+            this.labelPort2 = new System.Windows.Forms.Label();
+            this.MiscGroupBox = new System.Windows.Forms.GroupBox();
+            this.LabelHDBTMode = new System.Windows.Forms.Label();
+            this.comboBoxHDBTMode = new System.Windows.Forms.ComboBox();
+            this.LabelSW3Button = new System.Windows.Forms.Label();
+            this.SW3PB = new System.Windows.Forms.RadioButton();
+            this.LabelIRTypeButton = new System.Windows.Forms.Label();
+            this.LabelFPLockPB = new System.Windows.Forms.Label();
+            this.IRTypePB = new System.Windows.Forms.RadioButton();
+            this.FPLockPB = new System.Windows.Forms.RadioButton();
+            this.ButtonTab = new System.Windows.Forms.TabPage();
+            this.panelButton = new System.Windows.Forms.Panel();
+            this.BP0 = new System.Windows.Forms.RadioButton();
+            this.BP7 = new System.Windows.Forms.RadioButton();
+            this.labelRightFunc = new System.Windows.Forms.Label();
+            this.BP5 = new System.Windows.Forms.RadioButton();
+            this.BF7 = new System.Windows.Forms.ComboBox();
+            this.BP6 = new System.Windows.Forms.RadioButton();
+            this.BF5 = new System.Windows.Forms.ComboBox();
+            this.BP2 = new System.Windows.Forms.RadioButton();
+            this.BF3 = new System.Windows.Forms.ComboBox();
+            this.BP4 = new System.Windows.Forms.RadioButton();
+            this.BF1 = new System.Windows.Forms.ComboBox();
+            this.BP1 = new System.Windows.Forms.RadioButton();
+            this.BP3 = new System.Windows.Forms.RadioButton();
+            this.labelLeftFunc = new System.Windows.Forms.Label();
+            this.BF6 = new System.Windows.Forms.ComboBox();
+            this.BF4 = new System.Windows.Forms.ComboBox();
+            this.BF2 = new System.Windows.Forms.ComboBox();
+            this.BF0 = new System.Windows.Forms.ComboBox();
+            this.BT7 = new System.Windows.Forms.ComboBox();
+            this.BT5 = new System.Windows.Forms.ComboBox();
+            this.BT3 = new System.Windows.Forms.ComboBox();
+            this.labelRightType = new System.Windows.Forms.Label();
+            this.BT1 = new System.Windows.Forms.ComboBox();
+            this.BT6 = new System.Windows.Forms.ComboBox();
+            this.BT4 = new System.Windows.Forms.ComboBox();
+            this.BT2 = new System.Windows.Forms.ComboBox();
+            this.labelLeftType = new System.Windows.Forms.Label();
+            this.BT0 = new System.Windows.Forms.ComboBox();
+            this.BG7 = new System.Windows.Forms.ComboBox();
+            this.BG5 = new System.Windows.Forms.ComboBox();
+            this.BG3 = new System.Windows.Forms.ComboBox();
+            this.BG1 = new System.Windows.Forms.ComboBox();
+            this.BG6 = new System.Windows.Forms.ComboBox();
+            this.BG4 = new System.Windows.Forms.ComboBox();
+            this.BG2 = new System.Windows.Forms.ComboBox();
+            this.BG0 = new System.Windows.Forms.ComboBox();
+            this.labelRightName = new System.Windows.Forms.Label();
+            this.labelLeftName = new System.Windows.Forms.Label();
+            this.labelRightEnable = new System.Windows.Forms.Label();
+            this.labelLeftEnable = new System.Windows.Forms.Label();
+            this.labelRightGroup = new System.Windows.Forms.Label();
+            this.labelLeftGroup = new System.Windows.Forms.Label();
+            this.buttonBNUpdate = new System.Windows.Forms.Button();
+            this.BE7 = new System.Windows.Forms.CheckBox();
+            this.BE5 = new System.Windows.Forms.CheckBox();
+            this.BE3 = new System.Windows.Forms.CheckBox();
+            this.BE1 = new System.Windows.Forms.CheckBox();
+            this.BE6 = new System.Windows.Forms.CheckBox();
+            this.BE4 = new System.Windows.Forms.CheckBox();
+            this.BE2 = new System.Windows.Forms.CheckBox();
+            this.BE0 = new System.Windows.Forms.CheckBox();
+            this.textBoxButtonString7 = new System.Windows.Forms.TextBox();
+            this.textBoxButtonString5 = new System.Windows.Forms.TextBox();
+            this.textBoxButtonString3 = new System.Windows.Forms.TextBox();
+            this.textBoxButtonString1 = new System.Windows.Forms.TextBox();
+            this.textBoxButtonString6 = new System.Windows.Forms.TextBox();
+            this.textBoxButtonString4 = new System.Windows.Forms.TextBox();
+            this.textBoxButtonString2 = new System.Windows.Forms.TextBox();
+            this.textBoxButtonString0 = new System.Windows.Forms.TextBox();
+            this.SerialTab = new System.Windows.Forms.TabPage();
+            this.CommandGroupBox = new System.Windows.Forms.GroupBox();
+            this.ConfigUpdatePB = new System.Windows.Forms.Button();
+            this.btnConfigClear = new System.Windows.Forms.Button();
+            this.ConfigRTB = new System.Windows.Forms.RichTextBox();
+            this.panelIR = new System.Windows.Forms.Panel();
+            this.comboBoxSonyMode = new System.Windows.Forms.ComboBox();
+            this.labelSonyMode = new System.Windows.Forms.Label();
+            this.labelIRProtocol = new System.Windows.Forms.Label();
+            this.textBoxIRLSBCmd = new System.Windows.Forms.TextBox();
+            this.labelIRLSBCmd = new System.Windows.Forms.Label();
+            this.comboBoxIRProtocol = new System.Windows.Forms.ComboBox();
+            this.textBoxIRMSB = new System.Windows.Forms.TextBox();
+            this.labelIRMSB = new System.Windows.Forms.Label();
+            this.textBoxIRLSB = new System.Windows.Forms.TextBox();
+            this.labelIRLSB = new System.Windows.Forms.Label();
+            this.IRInsertPB = new System.Windows.Forms.Button();
+            this.pnlSerial = new System.Windows.Forms.Panel();
+            this.labelButtonInfo = new System.Windows.Forms.Label();
+            this.SerialDelayTimeMM = new System.Windows.Forms.NumericUpDown();
+            this.FunctionList = new System.Windows.Forms.ComboBox();
+            this.LabelSerialDelay = new System.Windows.Forms.Label();
+            this.ProtocolList = new System.Windows.Forms.ComboBox();
+            this.LabelFunctionList = new System.Windows.Forms.Label();
+            this.LabelProtocol = new System.Windows.Forms.Label();
+            this.SerialDelayTimeSS = new System.Windows.Forms.NumericUpDown();
+            this.LabelCommand = new System.Windows.Forms.Label();
+            this.SerialCommand = new System.Windows.Forms.TextBox();
+            this.SerialDelayInsertPB = new System.Windows.Forms.Button();
+            this.SerialInsertPB = new System.Windows.Forms.Button();
+            this.CommandInsertPB = new System.Windows.Forms.Button();
+            this.EDIDTab = new System.Windows.Forms.TabPage();
+            this.EdidGroup = new System.Windows.Forms.GroupBox();
+            this.BinInfo = new System.Windows.Forms.DataGridView();
+            this.LabelLearnEDIDPB = new System.Windows.Forms.Label();
+            this.LabelSrcHPD = new System.Windows.Forms.Label();
+            this.LabelEmulatePB = new System.Windows.Forms.Label();
+            this.SrcHPDPB = new System.Windows.Forms.RadioButton();
+            this.LabelBypassPB = new System.Windows.Forms.Label();
+            this.LabelSinkHPDEnableButton = new System.Windows.Forms.Label();
+            this.LabelVideoEDID = new System.Windows.Forms.Label();
+            this.LearnEDIDPB = new System.Windows.Forms.RadioButton();
+            this.SinkHPDEnable = new System.Windows.Forms.RadioButton();
+            this.EmulatePB = new System.Windows.Forms.RadioButton();
+            this.LabelMisc = new System.Windows.Forms.Label();
+            this.BypassPB = new System.Windows.Forms.RadioButton();
+            this.AdvancedTab = new System.Windows.Forms.TabPage();
+            this.PageGroupBox = new System.Windows.Forms.GroupBox();
+            this.LabelThreshold2 = new System.Windows.Forms.Label();
+            this.PageSettingLabel = new System.Windows.Forms.Label();
+            this.PageValuePeak = new System.Windows.Forms.Label();
+            this.PageSetting = new System.Windows.Forms.HScrollBar();
+            this.PageValue = new System.Windows.Forms.ProgressBar();
+            this.DuckGroupBox = new System.Windows.Forms.GroupBox();
+            this.labelMuteDelay = new System.Windows.Forms.Label();
+            this.labelSec = new System.Windows.Forms.Label();
+            this.AutoMuteDelay = new System.Windows.Forms.NumericUpDown();
+            this.labelThreshold4 = new System.Windows.Forms.Label();
+            this.AutoMuteSettingLabel = new System.Windows.Forms.Label();
+            this.AutoMuteSetting = new System.Windows.Forms.HScrollBar();
+            this.labelThreshold1 = new System.Windows.Forms.Label();
+            this.LabelRatio = new System.Windows.Forms.Label();
+            this.LabelPercent = new System.Windows.Forms.Label();
+            this.DuckingVolume = new System.Windows.Forms.NumericUpDown();
+            this.DuckSettingLabel = new System.Windows.Forms.Label();
+            this.DuckValuePeak = new System.Windows.Forms.Label();
+            this.DuckSetting = new System.Windows.Forms.HScrollBar();
+            this.DuckValue = new System.Windows.Forms.ProgressBar();
+            this.OCDGroupBox = new System.Windows.Forms.GroupBox();
+            this.LabelThreshold3 = new System.Windows.Forms.Label();
+            this.OCDSettingLabel = new System.Windows.Forms.Label();
+            this.OCDTimer = new System.Windows.Forms.HScrollBar();
+            this.OCDLastPeak = new System.Windows.Forms.Label();
+            this.OCDAmplitude = new System.Windows.Forms.ProgressBar();
+            this.DebugTab = new System.Windows.Forms.TabPage();
+            this.ADGroup = new System.Windows.Forms.GroupBox();
+            this.Node1 = new System.Windows.Forms.Label();
+            this.Node0 = new System.Windows.Forms.Label();
+            this.GetInputReportButton = new System.Windows.Forms.Button();
+            this.Encryption = new System.Windows.Forms.CheckBox();
+            this.SystemLogClearButton = new System.Windows.Forms.Button();
+            this.LabelEncryption = new System.Windows.Forms.Label();
+            this.LabelOutputEnabled = new System.Windows.Forms.Label();
+            this.LabelRST = new System.Windows.Forms.Label();
+            this.ResetSource = new System.Windows.Forms.Label();
+            this.LabelTimerInterval = new System.Windows.Forms.Label();
+            this.TimerInterval = new System.Windows.Forms.NumericUpDown();
+            this.OutputEnabled = new System.Windows.Forms.CheckBox();
+            this.SystemLog = new System.Windows.Forms.RichTextBox();
+            this.HDCPTab = new System.Windows.Forms.TabPage();
+            this.dataGridViewHDBTStatus = new System.Windows.Forms.DataGridView();
+            this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.RXSEN = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.HDCPFailure = new System.Windows.Forms.Label();
+            this.HDCPSucess = new System.Windows.Forms.Label();
+            this.SystemLogClearButton1 = new System.Windows.Forms.Button();
+            this.LabelNode0 = new System.Windows.Forms.Label();
+            this.LabelNode1 = new System.Windows.Forms.Label();
+            this.Node1_ = new System.Windows.Forms.Label();
+            this.Node0_ = new System.Windows.Forms.Label();
+            this.LabelBCAPS = new System.Windows.Forms.Label();
+            this.BCAPS = new System.Windows.Forms.Label();
+            this.LabelRXRi = new System.Windows.Forms.Label();
+            this.RXRi = new System.Windows.Forms.Label();
+            this.LabelHDCPDetect = new System.Windows.Forms.Label();
+            this.LabelTXRi = new System.Windows.Forms.Label();
+            this.AKSV = new System.Windows.Forms.Label();
+            this.TXRi = new System.Windows.Forms.Label();
+            this.LabelAKSV = new System.Windows.Forms.Label();
+            this.BKSV = new System.Windows.Forms.Label();
+            this.LabelBKSV = new System.Windows.Forms.Label();
+            this.AN = new System.Windows.Forms.Label();
+            this.LabelAN = new System.Windows.Forms.Label();
+            this.HDCPPF = new System.Windows.Forms.Label();
+            this.EDID1Tab = new System.Windows.Forms.TabPage();
+            this.ImageSize = new System.Windows.Forms.Label();
+            this.LabelSize = new System.Windows.Forms.Label();
+            this.LabelHeader = new System.Windows.Forms.Label();
+            this.LabelInterface = new System.Windows.Forms.Label();
+            this.MFGWeek = new System.Windows.Forms.Label();
+            this.Interface = new System.Windows.Forms.Label();
+            this.LabelSN = new System.Windows.Forms.Label();
+            this.LabelMFGWeek = new System.Windows.Forms.Label();
+            this.SN = new System.Windows.Forms.Label();
+            this.MFGYear = new System.Windows.Forms.Label();
+            this.LabelModel = new System.Windows.Forms.Label();
+            this.LabelMFGYear = new System.Windows.Forms.Label();
+            this.LabelChecksum = new System.Windows.Forms.Label();
+            this.Model = new System.Windows.Forms.Label();
+            this.MFGName = new System.Windows.Forms.Label();
+            this.EDIDVersion = new System.Windows.Forms.Label();
+            this.Checksum = new System.Windows.Forms.Label();
+            this.LabelMFGName = new System.Windows.Forms.Label();
+            this.HeaderPF = new System.Windows.Forms.Label();
+            this.LabelEDIDVersion = new System.Windows.Forms.Label();
+            this.EDID2Tab = new System.Windows.Forms.TabPage();
+            this.LabelColorType = new System.Windows.Forms.Label();
+            this.ColorType = new System.Windows.Forms.Label();
+            this.Gamma = new System.Windows.Forms.Label();
+            this.LabelGamma = new System.Windows.Forms.Label();
+            this.LabelColorDepth = new System.Windows.Forms.Label();
+            this.ColorDepth = new System.Windows.Forms.Label();
+            this.ColorEncoding = new System.Windows.Forms.CheckedListBox();
+            this.LabelDPMS = new System.Windows.Forms.Label();
+            this.DPMSList = new System.Windows.Forms.CheckedListBox();
+            this.LabelEstTimingList = new System.Windows.Forms.Label();
+            this.AnalogList = new System.Windows.Forms.CheckedListBox();
+            this.EstTimingList = new System.Windows.Forms.CheckedListBox();
+            this.StatusBoxGroup = new System.Windows.Forms.GroupBox();
+            this.LabelCDSPinState = new System.Windows.Forms.Label();
+            this.LabelSink5VLED = new System.Windows.Forms.Label();
+            this.LabelPowerButton = new System.Windows.Forms.Label();
+            this.Sink5VLED = new System.Windows.Forms.RadioButton();
+            this.LabelMultiLED = new System.Windows.Forms.Label();
+            this.PowerPB = new System.Windows.Forms.RadioButton();
+            this.LabelVERSION = new System.Windows.Forms.Label();
+            this.LabelTITLE = new System.Windows.Forms.Label();
+            this.Label2CHNLED = new System.Windows.Forms.Label();
+            this.LabelNoAudio = new System.Windows.Forms.Label();
+            this.LabelNoHDCPVideo = new System.Windows.Forms.Label();
+            this.LabelHDCPVideo = new System.Windows.Forms.Label();
+            this.LabelSinkHPD = new System.Windows.Forms.Label();
+            this.LabelNoVideo = new System.Windows.Forms.Label();
+            this.LabelVideoOutput = new System.Windows.Forms.Label();
+            this.LabelAudioInputStatus = new System.Windows.Forms.Label();
+            this.LabelVideoInputStatus = new System.Windows.Forms.Label();
+            this.MultiLED = new System.Windows.Forms.RadioButton();
+            this.CHN2LED = new System.Windows.Forms.RadioButton();
+            this.NoAudioLED = new System.Windows.Forms.RadioButton();
+            this.NOHDCPVideoLED = new System.Windows.Forms.RadioButton();
+            this.SinkHPDLED = new System.Windows.Forms.RadioButton();
+            this.HDCPVideoLED = new System.Windows.Forms.RadioButton();
+            this.NoVideoLED = new System.Windows.Forms.RadioButton();
+            this.labelUIVersion = new System.Windows.Forms.Label();
+            this.StatusStrip.SuspendLayout();
+            this.ToolBar.SuspendLayout();
+            this.ControlsGroup.SuspendLayout();
+            this.SystemGroup.SuspendLayout();
+            this.SystemTabs.SuspendLayout();
+            this.AudioTab.SuspendLayout();
+            this.ControlGroup.SuspendLayout();
+            this.AutoDetectGroupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.AutoOffTimeDelay)).BeginInit();
+            this.panelInputSelect.SuspendLayout();
+            this.GroupBoxTemperature.SuspendLayout();
+            this.GroupBoxAudioMix.SuspendLayout();
+            this.GroupBoxOutputVolume.SuspendLayout();
+            this.GroupBoxLineInputGain.SuspendLayout();
+            this.CommunicationsTab.SuspendLayout();
+            this.LANGroupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.GW4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GW3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GW2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GW1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SN4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SN3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SN2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SN1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.IP4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.IP3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.IP2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.IP1)).BeginInit();
+            this.DeviceGroupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.DeviceID)).BeginInit();
+            this.Serial2GroupBox.SuspendLayout();
+            this.MiscGroupBox.SuspendLayout();
+            this.ButtonTab.SuspendLayout();
+            this.panelButton.SuspendLayout();
+            this.SerialTab.SuspendLayout();
+            this.CommandGroupBox.SuspendLayout();
+            this.panelIR.SuspendLayout();
+            this.pnlSerial.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.SerialDelayTimeMM)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.SerialDelayTimeSS)).BeginInit();
+            this.EDIDTab.SuspendLayout();
+            this.EdidGroup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.BinInfo)).BeginInit();
+            this.AdvancedTab.SuspendLayout();
+            this.PageGroupBox.SuspendLayout();
+            this.DuckGroupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.AutoMuteDelay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DuckingVolume)).BeginInit();
+            this.OCDGroupBox.SuspendLayout();
+            this.DebugTab.SuspendLayout();
+            this.ADGroup.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.TimerInterval)).BeginInit();
+            this.HDCPTab.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewHDBTStatus)).BeginInit();
+            this.EDID1Tab.SuspendLayout();
+            this.EDID2Tab.SuspendLayout();
+            this.StatusBoxGroup.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // StatusStrip
+            // 
+            this.StatusStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.LabelStatusStrip,
+            this.LabelUSBStatus,
+            this.toolStripStatusLabel1,
+            this.LabelUSBError});
+            this.StatusStrip.Location = new System.Drawing.Point(0, 405);
+            this.StatusStrip.Name = "StatusStrip";
+            this.StatusStrip.Padding = new System.Windows.Forms.Padding(14, 0, 2, 0);
+            this.StatusStrip.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.StatusStrip.Size = new System.Drawing.Size(702, 22);
+            this.StatusStrip.SizingGrip = false;
+            this.StatusStrip.Stretch = false;
+            this.StatusStrip.TabIndex = 15;
+            // 
+            // LabelStatusStrip
+            // 
+            this.LabelStatusStrip.Image = Resource1.USB_CONNECTED;
+            this.LabelStatusStrip.Name = "LabelStatusStrip";
+            this.LabelStatusStrip.Size = new System.Drawing.Size(16, 17);
+            this.LabelStatusStrip.ToolTipText = "USB Connection Status";
+            this.LabelStatusStrip.Visible = false;
+            // 
+            // LabelUSBStatus
+            // 
+            this.LabelUSBStatus.Name = "LabelUSBStatus";
+            this.LabelUSBStatus.Size = new System.Drawing.Size(0, 17);
+            this.LabelUSBStatus.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            this.LabelUSBStatus.ToolTipText = "USB Status Messages are Shown Here";
+            // 
+            // toolStripStatusLabel1
+            // 
+            this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
+            this.toolStripStatusLabel1.Size = new System.Drawing.Size(0, 17);
+            // 
+            // LabelUSBError
+            // 
+            this.LabelUSBError.AutoSize = false;
+            this.LabelUSBError.BackColor = System.Drawing.SystemColors.Control;
+            this.LabelUSBError.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.Right;
+            this.LabelUSBError.BorderStyle = System.Windows.Forms.Border3DStyle.RaisedOuter;
+            this.LabelUSBError.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.LabelUSBError.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.LabelUSBError.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.LabelUSBError.MergeAction = System.Windows.Forms.MergeAction.Replace;
+            this.LabelUSBError.Name = "LabelUSBError";
+            this.LabelUSBError.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
+            this.LabelUSBError.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.LabelUSBError.Size = new System.Drawing.Size(686, 17);
+            this.LabelUSBError.Spring = true;
+            this.LabelUSBError.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.LabelUSBError.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            this.LabelUSBError.ToolTipText = "Error Messages are Shown Here";
+            // 
+            // timer1
+            // 
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
+            // LEDImageList
+            // 
+            this.LEDImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("LEDImageList.ImageStream")));
+            this.LEDImageList.TransparentColor = System.Drawing.Color.Transparent;
+            this.LEDImageList.Images.SetKeyName(0, "LED_OFF_green.png");
+            this.LEDImageList.Images.SetKeyName(1, "LED_ON_green.png");
+            this.LEDImageList.Images.SetKeyName(2, "LED_OFF_red.png");
+            this.LEDImageList.Images.SetKeyName(3, "LED_ON_red.png");
+            this.LEDImageList.Images.SetKeyName(4, "LED_OFF_yellow.png");
+            this.LEDImageList.Images.SetKeyName(5, "LED_ON_yellow.png");
+            this.LEDImageList.Images.SetKeyName(6, "NO_LED.png");
+            // 
+            // ToolBar
+            // 
+            this.ToolBar.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.ToolBar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.ToolBarExitButton,
+            this.ToolBarOpenButton,
+            this.ToolBarSaveButton,
+            this.ToolBarToolsButton,
+            this.ToolBarHelpButton,
+            this.DevSelector,
+            this.SerialNumber,
+            this.DeviceName});
+            this.ToolBar.Location = new System.Drawing.Point(0, 0);
+            this.ToolBar.Name = "ToolBar";
+            this.ToolBar.Padding = new System.Windows.Forms.Padding(0, 0, 2, 0);
+            this.ToolBar.Size = new System.Drawing.Size(702, 25);
+            this.ToolBar.Stretch = true;
+            this.ToolBar.TabIndex = 8;
+            this.ToolBar.Text = "ToolBar";
+            // 
+            // ToolBarExitButton
+            // 
+            this.ToolBarExitButton.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ToolBarExitButton.Image = ((System.Drawing.Image)(resources.GetObject("ToolBarExitButton.Image")));
+            this.ToolBarExitButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ToolBarExitButton.Name = "ToolBarExitButton";
+            this.ToolBarExitButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
+            this.ToolBarExitButton.Size = new System.Drawing.Size(46, 22);
+            this.ToolBarExitButton.Text = "E&xit";
+            this.ToolBarExitButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            this.ToolBarExitButton.ToolTipText = "Exit Application";
+            this.ToolBarExitButton.Click += new System.EventHandler(this.ToolBarExitButton_Click);
+            // 
+            // ToolBarOpenButton
+            // 
+            this.ToolBarOpenButton.Enabled = false;
+            this.ToolBarOpenButton.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ToolBarOpenButton.Image = ((System.Drawing.Image)(resources.GetObject("ToolBarOpenButton.Image")));
+            this.ToolBarOpenButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ToolBarOpenButton.Name = "ToolBarOpenButton";
+            this.ToolBarOpenButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
+            this.ToolBarOpenButton.Size = new System.Drawing.Size(71, 22);
+            this.ToolBarOpenButton.Text = "&Restore";
+            this.ToolBarOpenButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            this.ToolBarOpenButton.ToolTipText = "Restore configuration file to selected device";
+            this.ToolBarOpenButton.Click += new System.EventHandler(this.ToolBarOpenButton_Click);
+            // 
+            // ToolBarSaveButton
+            // 
+            this.ToolBarSaveButton.Enabled = false;
+            this.ToolBarSaveButton.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ToolBarSaveButton.Image = ((System.Drawing.Image)(resources.GetObject("ToolBarSaveButton.Image")));
+            this.ToolBarSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ToolBarSaveButton.Name = "ToolBarSaveButton";
+            this.ToolBarSaveButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
+            this.ToolBarSaveButton.Size = new System.Drawing.Size(54, 22);
+            this.ToolBarSaveButton.Text = "&Save";
+            this.ToolBarSaveButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            this.ToolBarSaveButton.ToolTipText = "Save configuration file for selected device";
+            this.ToolBarSaveButton.Click += new System.EventHandler(this.ToolBarSaveButton_Click);
+            // 
+            // ToolBarToolsButton
+            // 
+            this.ToolBarToolsButton.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.FactoryDefaultMenuItem,
+            this.ImportEDIDMenuItem,
+            this.ExportEDIDMenuItem,
+            this.writeEDIDToolStripMenuItem,
+            this.firmwareUpdateToolStripMenuItem,
+            this.lANUpdateToolStripMenuItem});
+            this.ToolBarToolsButton.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ToolBarToolsButton.Image = ((System.Drawing.Image)(resources.GetObject("ToolBarToolsButton.Image")));
+            this.ToolBarToolsButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ToolBarToolsButton.Name = "ToolBarToolsButton";
+            this.ToolBarToolsButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
+            this.ToolBarToolsButton.Size = new System.Drawing.Size(66, 22);
+            this.ToolBarToolsButton.Text = "&Tools";
+            this.ToolBarToolsButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            this.ToolBarToolsButton.ToolTipText = "Tools Menu";
+            // 
+            // FactoryDefaultMenuItem
+            // 
+            this.FactoryDefaultMenuItem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.FactoryDefaultMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.FactoryDefaultMenuItem.Name = "FactoryDefaultMenuItem";
+            this.FactoryDefaultMenuItem.Size = new System.Drawing.Size(169, 22);
+            this.FactoryDefaultMenuItem.Text = "Factory &Default";
+            this.FactoryDefaultMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.FactoryDefaultMenuItem.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
+            this.FactoryDefaultMenuItem.ToolTipText = "Resets selected device to  Factory Defaults";
+            this.FactoryDefaultMenuItem.Click += new System.EventHandler(this.FactoryDefaultButton_Click);
+            // 
+            // ImportEDIDMenuItem
+            // 
+            this.ImportEDIDMenuItem.Name = "ImportEDIDMenuItem";
+            this.ImportEDIDMenuItem.Size = new System.Drawing.Size(169, 22);
+            this.ImportEDIDMenuItem.Text = "Import EDID";
+            this.ImportEDIDMenuItem.ToolTipText = "Import EDID into selected device";
+            this.ImportEDIDMenuItem.Click += new System.EventHandler(this.ImportEDIDButton_Click);
+            // 
+            // ExportEDIDMenuItem
+            // 
+            this.ExportEDIDMenuItem.Name = "ExportEDIDMenuItem";
+            this.ExportEDIDMenuItem.Size = new System.Drawing.Size(169, 22);
+            this.ExportEDIDMenuItem.Text = "Export EDID";
+            this.ExportEDIDMenuItem.ToolTipText = "Export EDID from selected device";
+            this.ExportEDIDMenuItem.Click += new System.EventHandler(this.ExportEDIDButton_Click);
+            // 
+            // writeEDIDToolStripMenuItem
+            // 
+            this.writeEDIDToolStripMenuItem.Name = "writeEDIDToolStripMenuItem";
+            this.writeEDIDToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+            this.writeEDIDToolStripMenuItem.Text = "Write EDID";
+            this.writeEDIDToolStripMenuItem.ToolTipText = "Write current EDID to output of selected device";
+            this.writeEDIDToolStripMenuItem.Visible = false;
+            this.writeEDIDToolStripMenuItem.Click += new System.EventHandler(this.EDIDWrite_Click);
+            // 
+            // firmwareUpdateToolStripMenuItem
+            // 
+            this.firmwareUpdateToolStripMenuItem.Name = "firmwareUpdateToolStripMenuItem";
+            this.firmwareUpdateToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+            this.firmwareUpdateToolStripMenuItem.Text = "Firmware Update";
+            this.firmwareUpdateToolStripMenuItem.ToolTipText = "Update firmware on the selected device";
+            this.firmwareUpdateToolStripMenuItem.Click += new System.EventHandler(this.firmwareUpdateToolStripMenuItem_Click);
+            // 
+            // lANUpdateToolStripMenuItem
+            // 
+            this.lANUpdateToolStripMenuItem.Name = "lANUpdateToolStripMenuItem";
+            this.lANUpdateToolStripMenuItem.Size = new System.Drawing.Size(169, 22);
+            this.lANUpdateToolStripMenuItem.Text = "LAN Update";
+            this.lANUpdateToolStripMenuItem.Click += new System.EventHandler(this.lanUpdateToolStripMenuItem_Click);
+            // 
+            // ToolBarHelpButton
+            // 
+            this.ToolBarHelpButton.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ToolBarHelpButton.Image = ((System.Drawing.Image)(resources.GetObject("ToolBarHelpButton.Image")));
+            this.ToolBarHelpButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.ToolBarHelpButton.Name = "ToolBarHelpButton";
+            this.ToolBarHelpButton.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
+            this.ToolBarHelpButton.Size = new System.Drawing.Size(58, 22);
+            this.ToolBarHelpButton.Text = "&About";
+            this.ToolBarHelpButton.TextImageRelation = System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            this.ToolBarHelpButton.ToolTipText = "Get version and website info";
+            this.ToolBarHelpButton.Click += new System.EventHandler(this.ToolBarHelpButton_Click);
+            // 
+            // DevSelector
+            // 
+            this.DevSelector.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.DevSelector.AutoToolTip = true;
+            this.DevSelector.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.DevSelector.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.DevSelector.Items.AddRange(new object[] {
+            "Select a Device"});
+            this.DevSelector.MaxDropDownItems = 20;
+            this.DevSelector.Name = "DevSelector";
+            this.DevSelector.Size = new System.Drawing.Size(140, 25);
+            this.DevSelector.ToolTipText = "Select a Device to Control";
+            this.DevSelector.SelectedIndexChanged += new System.EventHandler(this.DevSelector_SelectedIndexChanged);
+            // 
+            // SerialNumber
+            // 
+            this.SerialNumber.AutoToolTip = true;
+            this.SerialNumber.Enabled = false;
+            this.SerialNumber.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SerialNumber.MaxLength = MAXSERIALNUMBERLENGTH;
+            this.SerialNumber.Name = "SerialNumber";
+            this.SerialNumber.Overflow = System.Windows.Forms.ToolStripItemOverflow.Never;
+            this.SerialNumber.Size = new System.Drawing.Size(74, 25);
+            this.SerialNumber.TextBoxTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.SerialNumber.ToolTipText = "Type Serial # Here. Power Cycle for Change";
+            this.SerialNumber.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SerialNumber_KeyDown);
+            this.SerialNumber.Click += new System.EventHandler(this.SerialNumber_Click);
+            this.SerialNumber.TextChanged += new System.EventHandler(this.SerialNumber_TextChanged);
+            // 
+            // DeviceName
+            // 
+            this.DeviceName.AutoToolTip = true;
+            this.DeviceName.Enabled = false;
+            this.DeviceName.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.DeviceName.MaxLength = 9;
+            this.DeviceName.Name = "DeviceName";
+            this.DeviceName.Size = new System.Drawing.Size(64, 25);
+            this.DeviceName.TextBoxTextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.DeviceName.ToolTipText = "Type Device Name Here. Power Cycle for Change";
+            this.DeviceName.Leave += new System.EventHandler(this.DeviceName_Leave);
+            this.DeviceName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.DeviceName_KeyPress);
+            this.DeviceName.TextChanged += new System.EventHandler(this.DeviceName_TextChanged);
+            // 
+            // PowerLedImageList
+            // 
+            this.PowerLedImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("PowerLedImageList.ImageStream")));
+            this.PowerLedImageList.TransparentColor = System.Drawing.Color.Transparent;
+            this.PowerLedImageList.Images.SetKeyName(0, "PW_STBY.png");
+            this.PowerLedImageList.Images.SetKeyName(1, "PW_ON.png");
+            this.PowerLedImageList.Images.SetKeyName(2, "PW_GRAY.png");
+            // 
+            // PBImageList
+            // 
+            this.PBImageList.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("PBImageList.ImageStream")));
+            this.PBImageList.TransparentColor = System.Drawing.Color.Transparent;
+            this.PBImageList.Images.SetKeyName(0, "PB_OFF.png");
+            this.PBImageList.Images.SetKeyName(1, "PB_ON_GREEN.png");
+            this.PBImageList.Images.SetKeyName(2, "PB_ON_RED.png");
+            this.PBImageList.Images.SetKeyName(3, "PB_ON_YELLOW.png");
+            // 
+            // WaitMessage
+            // 
+            this.WaitMessage.AutoSize = true;
+            this.WaitMessage.Location = new System.Drawing.Point(3, 387);
+            this.WaitMessage.MinimumSize = new System.Drawing.Size(663, 0);
+            this.WaitMessage.Name = "WaitMessage";
+            this.WaitMessage.Size = new System.Drawing.Size(663, 13);
+            this.WaitMessage.TabIndex = 67;
+            // 
+            // timerElapsed
+            // 
+            this.timerElapsed.Tick += new System.EventHandler(this.timerElapsed_Tick);
+            // 
+            // ControlsGroup
+            // 
+            this.ControlsGroup.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.ControlsGroup.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("ControlsGroup.BackgroundImage")));
+            this.ControlsGroup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.ControlsGroup.Controls.Add(this.SystemGroup);
+            this.ControlsGroup.Controls.Add(this.StatusBoxGroup);
+            this.ControlsGroup.Enabled = false;
+            this.ControlsGroup.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ControlsGroup.Location = new System.Drawing.Point(4, 29);
+            this.ControlsGroup.Margin = new System.Windows.Forms.Padding(0);
+            this.ControlsGroup.Name = "ControlsGroup";
+            this.ControlsGroup.Padding = new System.Windows.Forms.Padding(2);
+            this.ControlsGroup.Size = new System.Drawing.Size(689, 354);
+            this.ControlsGroup.TabIndex = 1;
+            this.ControlsGroup.TabStop = false;
+            // 
+            // SystemGroup
+            // 
+            this.SystemGroup.BackColor = System.Drawing.Color.Transparent;
+            this.SystemGroup.Controls.Add(this.SystemTabs);
+            this.SystemGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SystemGroup.Location = new System.Drawing.Point(113, 11);
+            this.SystemGroup.Margin = new System.Windows.Forms.Padding(2);
+            this.SystemGroup.Name = "SystemGroup";
+            this.SystemGroup.Padding = new System.Windows.Forms.Padding(2);
+            this.SystemGroup.Size = new System.Drawing.Size(572, 343);
+            this.SystemGroup.TabIndex = 65;
+            this.SystemGroup.TabStop = false;
+            this.SystemGroup.Text = "System";
+            // 
+            // SystemTabs
+            // 
+            this.SystemTabs.Controls.Add(this.AudioTab);
+            this.SystemTabs.Controls.Add(this.CommunicationsTab);
+            this.SystemTabs.Controls.Add(this.ButtonTab);
+            this.SystemTabs.Controls.Add(this.SerialTab);
+            this.SystemTabs.Controls.Add(this.EDIDTab);
+            this.SystemTabs.Controls.Add(this.AdvancedTab);
+            this.SystemTabs.Controls.Add(this.DebugTab);
+            this.SystemTabs.Controls.Add(this.HDCPTab);
+            this.SystemTabs.Controls.Add(this.EDID1Tab);
+            this.SystemTabs.Controls.Add(this.EDID2Tab);
+            this.SystemTabs.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SystemTabs.HotTrack = true;
+            this.SystemTabs.ItemSize = new System.Drawing.Size(111, 18);
+            this.SystemTabs.Location = new System.Drawing.Point(4, 14);
+            this.SystemTabs.Margin = new System.Windows.Forms.Padding(2);
+            this.SystemTabs.Name = "SystemTabs";
+            this.SystemTabs.SelectedIndex = 0;
+            this.SystemTabs.Size = new System.Drawing.Size(564, 325);
+            this.SystemTabs.TabIndex = 0;
+            this.SystemTabs.SelectedIndexChanged += new System.EventHandler(this.SystemTabs_SelectedIndexChanged);
+            // 
+            // AudioTab
+            // 
+            this.AudioTab.Controls.Add(this.ControlGroup);
+            this.AudioTab.Location = new System.Drawing.Point(4, 22);
+            this.AudioTab.Name = "AudioTab";
+            this.AudioTab.Size = new System.Drawing.Size(556, 299);
+            this.AudioTab.TabIndex = 8;
+            this.AudioTab.Text = "AUDIO";
+            this.AudioTab.UseVisualStyleBackColor = true;
+            // 
+            // ControlGroup
+            // 
+            this.ControlGroup.BackColor = System.Drawing.Color.Transparent;
+            this.ControlGroup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.ControlGroup.Controls.Add(this.AutoDetectGroupBox);
+            this.ControlGroup.Controls.Add(this.GroupBoxTemperature);
+            this.ControlGroup.Controls.Add(this.GroupBoxAudioMix);
+            this.ControlGroup.Controls.Add(this.GroupBoxOutputVolume);
+            this.ControlGroup.Controls.Add(this.GroupBoxLineInputGain);
+            this.ControlGroup.Controls.Add(this.VCLineOUT);
+            this.ControlGroup.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ControlGroup.Location = new System.Drawing.Point(2, 3);
+            this.ControlGroup.Margin = new System.Windows.Forms.Padding(2);
+            this.ControlGroup.Name = "ControlGroup";
+            this.ControlGroup.Padding = new System.Windows.Forms.Padding(2);
+            this.ControlGroup.Size = new System.Drawing.Size(552, 294);
+            this.ControlGroup.TabIndex = 52;
+            this.ControlGroup.TabStop = false;
+            this.ControlGroup.Text = "CONTROL";
+            this.ControlGroup.MouseHover += new System.EventHandler(this.ControlGroupKickToolTip);
+            // 
+            // AutoDetectGroupBox
+            // 
+            this.AutoDetectGroupBox.Controls.Add(this.labelInputPriority);
+            this.AutoDetectGroupBox.Controls.Add(this.labelAutoOffTimer);
+            this.AutoDetectGroupBox.Controls.Add(this.LabelEncoderPageSensor);
+            this.AutoDetectGroupBox.Controls.Add(this.comboBoxInputPriority);
+            this.AutoDetectGroupBox.Controls.Add(this.PGSenseList);
+            this.AutoDetectGroupBox.Controls.Add(this.AutoOffTimeDelay);
+            this.AutoDetectGroupBox.Controls.Add(this.LabelAutoOffTimeDelay);
+            this.AutoDetectGroupBox.Controls.Add(this.LabelAutoDetectList);
+            this.AutoDetectGroupBox.Controls.Add(this.panelInputSelect);
+            this.AutoDetectGroupBox.Controls.Add(this.AutoDetectList);
+            this.AutoDetectGroupBox.Controls.Add(this.LabelAutoDetectPB);
+            this.AutoDetectGroupBox.Controls.Add(this.AutoDetectPB);
+            this.AutoDetectGroupBox.Location = new System.Drawing.Point(5, 149);
+            this.AutoDetectGroupBox.Name = "AutoDetectGroupBox";
+            this.AutoDetectGroupBox.Padding = new System.Windows.Forms.Padding(0);
+            this.AutoDetectGroupBox.Size = new System.Drawing.Size(542, 140);
+            this.AutoDetectGroupBox.TabIndex = 78;
+            this.AutoDetectGroupBox.TabStop = false;
+            // 
+            // labelInputPriority
+            // 
+            this.labelInputPriority.AutoSize = true;
+            this.labelInputPriority.BackColor = System.Drawing.Color.Transparent;
+            this.labelInputPriority.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.labelInputPriority.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelInputPriority.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelInputPriority.Location = new System.Drawing.Point(109, MAXSERIALNUMBERLENGTH);
+            this.labelInputPriority.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
+            this.labelInputPriority.Name = "labelInputPriority";
+            this.labelInputPriority.Size = new System.Drawing.Size(58, 15);
+            this.labelInputPriority.TabIndex = 81;
+            this.labelInputPriority.Text = "Input Priority";
+            this.labelInputPriority.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelAutoOffTimer
+            // 
+            this.labelAutoOffTimer.AutoSize = true;
+            this.labelAutoOffTimer.BackColor = System.Drawing.Color.Transparent;
+            this.labelAutoOffTimer.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.labelAutoOffTimer.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelAutoOffTimer.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelAutoOffTimer.Location = new System.Drawing.Point(473, 56);
+            this.labelAutoOffTimer.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
+            this.labelAutoOffTimer.Name = "labelAutoOffTimer";
+            this.labelAutoOffTimer.Size = new System.Drawing.Size(54, 15);
+            this.labelAutoOffTimer.TabIndex = 82;
+            this.labelAutoOffTimer.Text = "In Progress";
+            this.labelAutoOffTimer.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.labelAutoOffTimer.Visible = false;
+            // 
+            // LabelEncoderPageSensor
+            // 
+            this.LabelEncoderPageSensor.AutoSize = true;
+            this.LabelEncoderPageSensor.BackColor = System.Drawing.Color.Transparent;
+            this.LabelEncoderPageSensor.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LabelEncoderPageSensor.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelEncoderPageSensor.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LabelEncoderPageSensor.Location = new System.Drawing.Point(235, MAXSERIALNUMBERLENGTH);
+            this.LabelEncoderPageSensor.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
+            this.LabelEncoderPageSensor.Name = "LabelEncoderPageSensor";
+            this.LabelEncoderPageSensor.Size = new System.Drawing.Size(80, 15);
+            this.LabelEncoderPageSensor.TabIndex = 46;
+            this.LabelEncoderPageSensor.Text = "Rear TB Function";
+            this.LabelEncoderPageSensor.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // comboBoxInputPriority
+            // 
+            this.comboBoxInputPriority.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.comboBoxInputPriority.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.comboBoxInputPriority.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxInputPriority.FormattingEnabled = true;
+            this.comboBoxInputPriority.Items.AddRange(new object[] {
+            "Manual Control",
+            "HDBT over Local",
+            "Local over HDBT",
+            "Last Plugged"});
+            this.comboBoxInputPriority.Location = new System.Drawing.Point(98, 27);
+            this.comboBoxInputPriority.MaxDropDownItems = 3;
+            this.comboBoxInputPriority.Name = "comboBoxInputPriority";
+            this.comboBoxInputPriority.Size = new System.Drawing.Size(103, 23);
+            this.comboBoxInputPriority.TabIndex = 80;
+            this.comboBoxInputPriority.SelectedIndexChanged += new System.EventHandler(this.comboBoxInputPriority_SelectedIndexChanged);
+            // 
+            // PGSenseList
+            // 
+            this.PGSenseList.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.PGSenseList.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.PGSenseList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.PGSenseList.FormattingEnabled = true;
+            this.PGSenseList.Items.AddRange(new object[] {
+            "Encoder - Volume",
+            "Page Sensor - Mute",
+            "Contact - Mute"});
+            this.PGSenseList.Location = new System.Drawing.Point(224, 27);
+            this.PGSenseList.MaxDropDownItems = 3;
+            this.PGSenseList.Name = "PGSenseList";
+            this.PGSenseList.Size = new System.Drawing.Size(112, 23);
+            this.PGSenseList.TabIndex = 45;
+            this.PGSenseList.SelectedIndexChanged += new System.EventHandler(this.PGSenseList_SelectedIndexChanged);
+            // 
+            // AutoOffTimeDelay
+            // 
+            this.AutoOffTimeDelay.Location = new System.Drawing.Point(478, 28);
+            this.AutoOffTimeDelay.Maximum = new decimal(new int[] {
+            240,
+            0,
+            0,
+            0});
+            this.AutoOffTimeDelay.Name = "AutoOffTimeDelay";
+            this.AutoOffTimeDelay.Size = new System.Drawing.Size(42, 20);
+            this.AutoOffTimeDelay.TabIndex = 76;
+            this.AutoOffTimeDelay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.AutoOffTimeDelay.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.AutoOffTimeDelay.ValueChanged += new System.EventHandler(this.AutoOffDelayTime_ValueChanged);
+            // 
+            // LabelAutoOffTimeDelay
+            // 
+            this.LabelAutoOffTimeDelay.AutoSize = true;
+            this.LabelAutoOffTimeDelay.BackColor = System.Drawing.Color.Transparent;
+            this.LabelAutoOffTimeDelay.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LabelAutoOffTimeDelay.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelAutoOffTimeDelay.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LabelAutoOffTimeDelay.Location = new System.Drawing.Point(460, MAXSERIALNUMBERLENGTH);
+            this.LabelAutoOffTimeDelay.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
+            this.LabelAutoOffTimeDelay.Name = "LabelAutoOffTimeDelay";
+            this.LabelAutoOffTimeDelay.Size = new System.Drawing.Size(69, 15);
+            this.LabelAutoOffTimeDelay.TabIndex = 77;
+            this.LabelAutoOffTimeDelay.Text = "Off Delay (min)";
+            this.LabelAutoOffTimeDelay.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // LabelAutoDetectList
+            // 
+            this.LabelAutoDetectList.AutoSize = true;
+            this.LabelAutoDetectList.BackColor = System.Drawing.Color.Transparent;
+            this.LabelAutoDetectList.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LabelAutoDetectList.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LabelAutoDetectList.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LabelAutoDetectList.Location = new System.Drawing.Point(355, MAXSERIALNUMBERLENGTH);
+            this.LabelAutoDetectList.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
+            this.LabelAutoDetectList.Name = "LabelAutoDetectList";
+            this.LabelAutoDetectList.Size = new System.Drawing.Size(98, 15);
+            this.LabelAutoDetectList.TabIndex = 50;
+            this.LabelAutoDetectList.Text = "Auto Detection Method";
+            this.LabelAutoDetectList.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // panelInputSelect
+            // 
+            this.panelInputSelect.Controls.Add(this.radioButtonInputHDBT3);
+            this.panelInputSelect.Controls.Add(this.radioButtonInputHDBT2);
+            this.panelInputSelect.Controls.Add(this.radioButtonInputHDBT1);
+            this.panelInputSelect.Controls.Add(this.radioButtonInputHDMILocal);
+            this.panelInputSelect.Controls.Add(this.labelActiveInput);
+            this.panelInputSelect.Location = new System.Drawing.Point(6, 8);
+            this.panelInputSelect.Name = "panelInputSelect";
+            this.panelInputSelect.Size = new System.Drawing.Size(86, 129);
+            this.panelInputSelect.TabIndex = 78;
+            // 
+            // radioButtonInputHDBT3
+            // 
+            this.radioButtonInputHDBT3.AutoSize = true;
+            this.radioButtonInputHDBT3.Location = new System.Drawing.Point(12, 93);
+            this.radioButtonInputHDBT3.Name = "radioButtonInputHDBT3";
+            this.radioButtonInputHDBT3.Size = new System.Drawing.Size(62, 19);
+            this.radioButtonInputHDBT3.TabIndex = 3;
+            this.radioButtonInputHDBT3.TabStop = true;
+            this.radioButtonInputHDBT3.Tag = "3";
+            this.radioButtonInputHDBT3.Text = "HDBT #3";
+            this.radioButtonInputHDBT3.UseVisualStyleBackColor = true;
+            this.radioButtonInputHDBT3.CheckedChanged += new System.EventHandler(this.InputPB_Click);
+            // 
+            // radioButtonInputHDBT2
+            // 
+            this.radioButtonInputHDBT2.AutoSize = true;
+            this.radioButtonInputHDBT2.Location = new System.Drawing.Point(12, 71);
+            this.radioButtonInputHDBT2.Name = "radioButtonInputHDBT2";
+            this.radioButtonInputHDBT2.Size = new System.Drawing.Size(62, 19);
+            this.radioButtonInputHDBT2.TabIndex = 2;
+            this.radioButtonInputHDBT2.TabStop = true;
+            this.radioButtonInputHDBT2.Tag = "2";
+            this.radioButtonInputHDBT2.Text = "HDBT #2";
+            this.radioButtonInputHDBT2.UseVisualStyleBackColor = true;
+            this.radioButtonInputHDBT2.CheckedChanged += new System.EventHandler(this.InputPB_Click);
+            // 
+            // radioButtonInputHDBT1
+            // 
+            this.radioButtonInputHDBT1.AutoSize = true;
+            this.radioButtonInputHDBT1.Location = new System.Drawing.Point(12, 49);
+            this.radioButtonInputHDBT1.Name = "radioButtonInputHDBT1";
+            this.radioButtonInputHDBT1.Size = new System.Drawing.Size(62, 19);
+            this.radioButtonInputHDBT1.TabIndex = 1;
+            this.radioButtonInputHDBT1.TabStop = true;
+            this.radioButtonInputHDBT1.Tag = "1";
+            this.radioButtonInputHDBT1.Text = "HDBT #1";
+            this.radioButtonInputHDBT1.UseVisualStyleBackColor = true;
+            this.radioButtonInputHDBT1.CheckedChanged += new System.EventHandler(this.InputPB_Click);
+            // 
+            // radioButtonInputHDMILocal
+            // 
+            this.radioButtonInputHDMILocal.AutoSize = true;
+            this.radioButtonInputHDMILocal.Location = new System.Drawing.Point(13, 27);
+            this.radioButtonInputHDMILocal.Name = "radioButtonInputHDMILocal";
+            this.radioButtonInputHDMILocal.Size = new System.Drawing.Size(55, 19);
+            this.radioButtonInputHDMILocal.TabIndex = 0;
+            this.radioButtonInputHDMILocal.TabStop = true;
+            this.radioButtonInputHDMILocal.Tag = "0";
+            this.radioButtonInputHDMILocal.Text = "LOCAL";
+            this.radioButtonInputHDMILocal.UseVisualStyleBackColor = true;
+            this.radioButtonInputHDMILocal.CheckedChanged += new System.EventHandler(this.InputPB_Click);
+            // 
+            // labelActiveInput
+            // 
+            this.labelActiveInput.AutoSize = true;
+            this.labelActiveInput.BackColor = System.Drawing.Color.Transparent;
+            this.labelActiveInput.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.labelActiveInput.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelActiveInput.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelActiveInput.Location = new System.Drawing.Point(14, 4);
+            this.labelActiveInput.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
+            this.labelActiveInput.Name = "labelActiveInput";
+            this.labelActiveInput.Size = new System.Drawing.Size(55, 15);
+            this.labelActiveInput.TabIndex = 82;
+            this.labelActiveInput.Text = "Active Input";
+            this.labelActiveInput.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // AutoDetectList
+            // 
+            this.AutoDetectList.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.Suggest;
+            this.AutoDetectList.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.AutoDetectList.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.AutoDetectList.FormattingEnabled = true;
+            this.AutoDetectList.Items.AddRange(new object[] {
+            "Disabled",
+            "+5",
+            "Video",
+            "Contact"});
+            this.AutoDetectList.Location = new System.Drawing.Point(364, 27);
+            this.AutoDetectList.MaxDropDownItems = 3;
+            this.AutoDetectList.Name = "AutoDetectList";
+            this.AutoDetectList.Size = new System.Drawing.Size(CFGDATASIZE, 23);
+            this.AutoDetectList.TabIndex = 49;
+            this.AutoDetectList.SelectedIndexChanged += new System.EventHandler(this.AutoDetectList_SelectedIndexChanged);
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
         }
     }
 }
