@@ -1229,7 +1229,7 @@ namespace GUI
             this.textBoxButtonString4.MaxLength = 8;
             this.textBoxButtonString4.Name = "textBoxButtonString4";
             this.textBoxButtonString4.Size = new System.Drawing.Size(60, 20);
-            this.textBoxButtonString4.TabIndex = BUTTONSIZE;
+            this.textBoxButtonString4.TabIndex = 90;
             this.textBoxButtonString4.TextChanged += new System.EventHandler(this.buttonBNUpdate_TextChanged);
             // 
             // textBoxButtonString2

@@ -13,7 +13,7 @@ namespace GUI
             this.LabelAutoDetectPB.Cursor = System.Windows.Forms.Cursors.Hand;
             this.LabelAutoDetectPB.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelAutoDetectPB.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.LabelAutoDetectPB.Location = new System.Drawing.Point(386, CFGDATASIZE);
+            this.LabelAutoDetectPB.Location = new System.Drawing.Point(386, 63);
             this.LabelAutoDetectPB.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
             this.LabelAutoDetectPB.Name = "LabelAutoDetectPB";
             this.LabelAutoDetectPB.Size = new System.Drawing.Size(69, 15);
@@ -67,7 +67,7 @@ namespace GUI
             this.labelDutyCycle.AutoSize = true;
             this.labelDutyCycle.Location = new System.Drawing.Point(65, 27);
             this.labelDutyCycle.Name = "labelDutyCycle";
-            this.labelDutyCycle.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.labelDutyCycle.Size = new System.Drawing.Size(10, 15);
             this.labelDutyCycle.TabIndex = 99;
             this.labelDutyCycle.Text = ".";
             // 
@@ -76,7 +76,7 @@ namespace GUI
             this.labelSystemTemp.AutoSize = true;
             this.labelSystemTemp.Location = new System.Drawing.Point(20, 27);
             this.labelSystemTemp.Name = "labelSystemTemp";
-            this.labelSystemTemp.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.labelSystemTemp.Size = new System.Drawing.Size(10, 15);
             this.labelSystemTemp.TabIndex = 98;
             this.labelSystemTemp.Text = ".";
             // 
@@ -86,7 +86,7 @@ namespace GUI
             this.VCHDMIOUT.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.VCHDMIOUT.Location = new System.Drawing.Point(2, 146);
             this.VCHDMIOUT.Name = "VCHDMIOUT";
-            this.VCHDMIOUT.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.VCHDMIOUT.Size = new System.Drawing.Size(10, 15);
             this.VCHDMIOUT.TabIndex = 74;
             this.VCHDMIOUT.Text = ".";
             this.VCHDMIOUT.Visible = false;
@@ -310,7 +310,7 @@ namespace GUI
             this.VCLRHDOUT.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.VCLRHDOUT.Location = new System.Drawing.Point(70, 93);
             this.VCLRHDOUT.Name = "VCLRHDOUT";
-            this.VCLRHDOUT.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.VCLRHDOUT.Size = new System.Drawing.Size(10, 15);
             this.VCLRHDOUT.TabIndex = 76;
             this.VCLRHDOUT.Text = ".";
             // 
@@ -387,7 +387,7 @@ namespace GUI
             this.LabelLVolumeDownButton.Location = new System.Drawing.Point(34, 44);
             this.LabelLVolumeDownButton.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
             this.LabelLVolumeDownButton.Name = "LabelLVolumeDownButton";
-            this.LabelLVolumeDownButton.Size = new System.Drawing.Size(MAXCONFIGSTRINGSIZE, 15);
+            this.LabelLVolumeDownButton.Size = new System.Drawing.Size(31, 15);
             this.LabelLVolumeDownButton.TabIndex = 42;
             this.LabelLVolumeDownButton.Text = "Down";
             this.LabelLVolumeDownButton.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -476,7 +476,7 @@ namespace GUI
             this.VCLineIN.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.VCLineIN.Location = new System.Drawing.Point(70, 93);
             this.VCLineIN.Name = "VCLineIN";
-            this.VCLineIN.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.VCLineIN.Size = new System.Drawing.Size(10, 15);
             this.VCLineIN.TabIndex = 72;
             this.VCLineIN.Text = ".";
             // 
@@ -498,7 +498,7 @@ namespace GUI
             this.VCLineOUT.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.VCLineOUT.Location = new System.Drawing.Point(7, 246);
             this.VCLineOUT.Name = "VCLineOUT";
-            this.VCLineOUT.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.VCLineOUT.Size = new System.Drawing.Size(10, 15);
             this.VCLineOUT.TabIndex = 73;
             this.VCLineOUT.Text = ".";
             this.VCLineOUT.Visible = false;
@@ -715,7 +715,7 @@ namespace GUI
             0});
             this.GW1.Name = "GW1";
             this.GW1.Size = new System.Drawing.Size(50, 20);
-            this.GW1.TabIndex = MAXSERIALNUMBERLENGTH;
+            this.GW1.TabIndex = 10;
             this.GW1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.GW1.Value = new decimal(new int[] {
             255,
@@ -925,7 +925,7 @@ namespace GUI
             this.CurrentID.AutoSize = true;
             this.CurrentID.Location = new System.Drawing.Point(80, 44);
             this.CurrentID.Name = "CurrentID";
-            this.CurrentID.Size = new System.Drawing.Size(MAXSERIALNUMBERLENGTH, 15);
+            this.CurrentID.Size = new System.Drawing.Size(10, 15);
             this.CurrentID.TabIndex = 3;
             this.CurrentID.Text = ".";
             // 
@@ -1156,7 +1156,7 @@ namespace GUI
             this.LabelRS232Parity.Font = new System.Drawing.Font("Arial Narrow", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelRS232Parity.Location = new System.Drawing.Point(137, 15);
             this.LabelRS232Parity.Name = "LabelRS232Parity";
-            this.LabelRS232Parity.Size = new System.Drawing.Size(MAXCONFIGSTRINGSIZE, 15);
+            this.LabelRS232Parity.Size = new System.Drawing.Size(31, 15);
             this.LabelRS232Parity.TabIndex = 0;
             this.LabelRS232Parity.Text = "Parity";
             // 

@@ -1,12 +1,7 @@
 using System;
-using System.Collections.Concurrent;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO.Ports;
-using System.Net.Sockets;
 using System.Windows.Forms;
-
-// Ignore Spelling: Prev, Init, Rsvd, smartkey, Hdcp, cmd, NVRAM, rsp, LOOPOUT1, Unlink, strm, Stmd
 
 namespace GUI
 {
@@ -15,7 +10,7 @@ namespace GUI
         /// <summary>
         /// Child containers resume layout before the form, so the form lays out last.
         /// </summary>
-        private void InitializeComponentPart6() // MultiLED
+        private void InitializeComponentPart6()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.MultiLED.BackColor = Color.Transparent;
@@ -164,8 +159,8 @@ namespace GUI
             this.labelUIVersion.Location = new Point(280, 61);
             this.labelUIVersion.Margin = new Padding(0, 0, 2, 0);
             this.labelUIVersion.Name = "labelUIVersion";
-            this.labelUIVersion.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
-            this.labelUIVersion.TabIndex = BUTTONSIZE;
+            this.labelUIVersion.Size = new Size(10, 15);
+            this.labelUIVersion.TabIndex = 90;
             this.labelUIVersion.Text = ".";
             this.labelUIVersion.TextAlign = ContentAlignment.MiddleLeft;
 

@@ -6,10 +6,6 @@ namespace GUI
 {
     public partial class Form1 : Form
     {
-        /// <summary>
-        /// Some sizes and positions reuse MAXSERIALNUMBERLENGTH and similar constants, so changing
-        /// those constants shifts this layout.
-        /// </summary>
         private void InitializeComponentPart5()
         {
             DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
@@ -197,17 +193,17 @@ namespace GUI
             this.HDCPFailure.Location = new Point(182, 106);
             this.HDCPFailure.Margin = new Padding(2, 0, 2, 0);
             this.HDCPFailure.Name = "HDCPFailure";
-            this.HDCPFailure.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.HDCPFailure.Size = new Size(10, 15);
             this.HDCPFailure.TabIndex = 94;
             this.HDCPFailure.Text = ".";
             // 
             // HDCPSucess
             // 
             this.HDCPSucess.AutoSize = true;
-            this.HDCPSucess.Location = new Point(182, BUTTONSIZE);
+            this.HDCPSucess.Location = new Point(182, 90);
             this.HDCPSucess.Margin = new Padding(2, 0, 2, 0);
             this.HDCPSucess.Name = "HDCPSucess";
-            this.HDCPSucess.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.HDCPSucess.Size = new Size(10, 15);
             this.HDCPSucess.TabIndex = 93;
             this.HDCPSucess.Text = ".";
             // 
@@ -218,7 +214,7 @@ namespace GUI
             this.SystemLogClearButton1.Location = new Point(475, 241);
             this.SystemLogClearButton1.Margin = new Padding(2);
             this.SystemLogClearButton1.Name = "SystemLogClearButton1";
-            this.SystemLogClearButton1.Size = new Size(79, MAXCONFIGSTRINGSIZE);
+            this.SystemLogClearButton1.Size = new Size(79, 31);
             this.SystemLogClearButton1.TabIndex = 92;
             this.SystemLogClearButton1.TabStop = false;
             this.SystemLogClearButton1.Text = "CLEAR";
@@ -255,7 +251,7 @@ namespace GUI
             this.Node1_.Location = new Point(66, 150);
             this.Node1_.Margin = new Padding(2, 0, 2, 0);
             this.Node1_.Name = "Node1_";
-            this.Node1_.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.Node1_.Size = new Size(10, 15);
             this.Node1_.TabIndex = 87;
             this.Node1_.Text = ".";
             this.Node1_.TextAlign = ContentAlignment.MiddleCenter;
@@ -268,7 +264,7 @@ namespace GUI
             this.Node0_.Location = new Point(66, 170);
             this.Node0_.Margin = new Padding(2, 0, 2, 0);
             this.Node0_.Name = "Node0_";
-            this.Node0_.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.Node0_.Size = new Size(10, 15);
             this.Node0_.TabIndex = 86;
             this.Node0_.Text = ".";
             this.Node0_.TextAlign = ContentAlignment.MiddleCenter;
@@ -290,7 +286,7 @@ namespace GUI
             this.BCAPS.Location = new Point(94, 130);
             this.BCAPS.Margin = new Padding(2, 0, 2, 0);
             this.BCAPS.Name = "BCAPS";
-            this.BCAPS.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.BCAPS.Size = new Size(10, 15);
             this.BCAPS.TabIndex = 84;
             this.BCAPS.Text = ".";
             // 
@@ -311,7 +307,7 @@ namespace GUI
             this.RXRi.Location = new Point(94, 106);
             this.RXRi.Margin = new Padding(2, 0, 2, 0);
             this.RXRi.Name = "RXRi";
-            this.RXRi.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.RXRi.Size = new Size(10, 15);
             this.RXRi.TabIndex = 82;
             this.RXRi.Text = ".";
             // 
@@ -319,7 +315,7 @@ namespace GUI
             // 
             this.LabelHDCPDetect.AutoSize = true;
             this.LabelHDCPDetect.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.LabelHDCPDetect.Location = new Point(6, MAXSERIALNUMBERLENGTH);
+            this.LabelHDCPDetect.Location = new Point(6, 10);
             this.LabelHDCPDetect.Margin = new Padding(2, 0, 2, 0);
             this.LabelHDCPDetect.Name = "LabelHDCPDetect";
             this.LabelHDCPDetect.Size = new Size(83, 13);
@@ -343,7 +339,7 @@ namespace GUI
             this.AKSV.Location = new Point(94, 50);
             this.AKSV.Margin = new Padding(2, 0, 2, 0);
             this.AKSV.Name = "AKSV";
-            this.AKSV.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.AKSV.Size = new Size(10, 15);
             this.AKSV.TabIndex = 76;
             this.AKSV.Text = ".";
             // 
@@ -353,7 +349,7 @@ namespace GUI
             this.TXRi.Location = new Point(94, 88);
             this.TXRi.Margin = new Padding(2, 0, 2, 0);
             this.TXRi.Name = "TXRi";
-            this.TXRi.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.TXRi.Size = new Size(10, 15);
             this.TXRi.TabIndex = 80;
             this.TXRi.Text = ".";
             // 
@@ -374,7 +370,7 @@ namespace GUI
             this.BKSV.Location = new Point(94, 70);
             this.BKSV.Margin = new Padding(2, 0, 2, 0);
             this.BKSV.Name = "BKSV";
-            this.BKSV.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.BKSV.Size = new Size(10, 15);
             this.BKSV.TabIndex = 78;
             this.BKSV.Text = ".";
             // 
@@ -395,7 +391,7 @@ namespace GUI
             this.AN.Location = new Point(94, 30);
             this.AN.Margin = new Padding(2, 0, 2, 0);
             this.AN.Name = "AN";
-            this.AN.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.AN.Size = new Size(10, 15);
             this.AN.TabIndex = 72;
             this.AN.Text = ".";
             // 
@@ -413,10 +409,10 @@ namespace GUI
             // HDCPPF
             // 
             this.HDCPPF.AutoSize = true;
-            this.HDCPPF.Location = new Point(94, MAXSERIALNUMBERLENGTH);
+            this.HDCPPF.Location = new Point(94, 10);
             this.HDCPPF.Margin = new Padding(2, 0, 2, 0);
             this.HDCPPF.Name = "HDCPPF";
-            this.HDCPPF.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.HDCPPF.Size = new Size(10, 15);
             this.HDCPPF.TabIndex = 73;
             this.HDCPPF.Text = ".";
             // 
@@ -458,7 +454,7 @@ namespace GUI
             this.ImageSize.Location = new Point(174, 88);
             this.ImageSize.Margin = new Padding(2, 0, 2, 0);
             this.ImageSize.Name = "ImageSize";
-            this.ImageSize.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.ImageSize.Size = new Size(10, 15);
             this.ImageSize.TabIndex = 72;
             this.ImageSize.Text = ".";
             // 
@@ -469,7 +465,7 @@ namespace GUI
             this.LabelSize.Location = new Point(122, 88);
             this.LabelSize.Margin = new Padding(2, 0, 2, 0);
             this.LabelSize.Name = "LabelSize";
-            this.LabelSize.Size = new Size(MAXCONFIGSTRINGSIZE, 13);
+            this.LabelSize.Size = new Size(31, 13);
             this.LabelSize.TabIndex = 73;
             this.LabelSize.Text = "Size";
             // 
@@ -477,7 +473,7 @@ namespace GUI
             // 
             this.LabelHeader.AutoSize = true;
             this.LabelHeader.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.LabelHeader.Location = new Point(6, MAXSERIALNUMBERLENGTH);
+            this.LabelHeader.Location = new Point(6, 10);
             this.LabelHeader.Margin = new Padding(2, 0, 2, 0);
             this.LabelHeader.Name = "LabelHeader";
             this.LabelHeader.Size = new Size(48, 13);
@@ -501,7 +497,7 @@ namespace GUI
             this.MFGWeek.Location = new Point(76, 50);
             this.MFGWeek.Margin = new Padding(2, 0, 2, 0);
             this.MFGWeek.Name = "MFGWeek";
-            this.MFGWeek.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.MFGWeek.Size = new Size(10, 15);
             this.MFGWeek.TabIndex = 57;
             this.MFGWeek.Text = ".";
             // 
@@ -511,7 +507,7 @@ namespace GUI
             this.Interface.Location = new Point(76, 88);
             this.Interface.Margin = new Padding(2, 0, 2, 0);
             this.Interface.Name = "Interface";
-            this.Interface.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.Interface.Size = new Size(10, 15);
             this.Interface.TabIndex = 70;
             this.Interface.Text = ".";
             // 
@@ -543,7 +539,7 @@ namespace GUI
             this.SN.Location = new Point(174, 50);
             this.SN.Margin = new Padding(2, 0, 2, 0);
             this.SN.Name = "SN";
-            this.SN.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.SN.Size = new Size(10, 15);
             this.SN.TabIndex = 55;
             this.SN.Text = ".";
             // 
@@ -553,7 +549,7 @@ namespace GUI
             this.MFGYear.Location = new Point(76, 70);
             this.MFGYear.Margin = new Padding(2, 0, 2, 0);
             this.MFGYear.Name = "MFGYear";
-            this.MFGYear.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.MFGYear.Size = new Size(10, 15);
             this.MFGYear.TabIndex = 59;
             this.MFGYear.Text = ".";
             // 
@@ -575,7 +571,7 @@ namespace GUI
             this.LabelMFGYear.Location = new Point(6, 70);
             this.LabelMFGYear.Margin = new Padding(2, 0, 2, 0);
             this.LabelMFGYear.Name = "LabelMFGYear";
-            this.LabelMFGYear.Size = new Size(CFGDATASIZE, 13);
+            this.LabelMFGYear.Size = new Size(63, 13);
             this.LabelMFGYear.TabIndex = 60;
             this.LabelMFGYear.Text = "MFG Year";
             // 
@@ -583,7 +579,7 @@ namespace GUI
             // 
             this.LabelChecksum.AutoSize = true;
             this.LabelChecksum.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-            this.LabelChecksum.Location = new Point(122, MAXSERIALNUMBERLENGTH);
+            this.LabelChecksum.Location = new Point(122, 10);
             this.LabelChecksum.Margin = new Padding(2, 0, 2, 0);
             this.LabelChecksum.Name = "LabelChecksum";
             this.LabelChecksum.Size = new Size(51, 13);
@@ -596,7 +592,7 @@ namespace GUI
             this.Model.Location = new Point(174, 30);
             this.Model.Margin = new Padding(2, 0, 2, 0);
             this.Model.Name = "Model";
-            this.Model.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.Model.Size = new Size(10, 15);
             this.Model.TabIndex = 53;
             this.Model.Text = ".";
             // 
@@ -606,7 +602,7 @@ namespace GUI
             this.MFGName.Location = new Point(76, 30);
             this.MFGName.Margin = new Padding(2, 0, 2, 0);
             this.MFGName.Name = "MFGName";
-            this.MFGName.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.MFGName.Size = new Size(10, 15);
             this.MFGName.TabIndex = 49;
             this.MFGName.Text = ".";
             // 
@@ -616,18 +612,18 @@ namespace GUI
             this.EDIDVersion.Location = new Point(174, 70);
             this.EDIDVersion.Margin = new Padding(2, 0, 2, 0);
             this.EDIDVersion.Name = "EDIDVersion";
-            this.EDIDVersion.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.EDIDVersion.Size = new Size(10, 15);
             this.EDIDVersion.TabIndex = 61;
             this.EDIDVersion.Text = ".";
             // 
             // Checksum
             // 
             this.Checksum.AutoSize = true;
-            this.Checksum.Location = new Point(174, MAXSERIALNUMBERLENGTH);
+            this.Checksum.Location = new Point(174, 10);
             this.Checksum.Margin = new Padding(2, 0, 2, 0);
             this.Checksum.Name = "Checksum";
-            this.Checksum.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
-            this.Checksum.TabIndex = CFGDATASIZE;
+            this.Checksum.Size = new Size(10, 15);
+            this.Checksum.TabIndex = 63;
             this.Checksum.Text = ".";
             // 
             // LabelMFGName
@@ -644,10 +640,10 @@ namespace GUI
             // HeaderPF
             // 
             this.HeaderPF.AutoSize = true;
-            this.HeaderPF.Location = new Point(76, MAXSERIALNUMBERLENGTH);
+            this.HeaderPF.Location = new Point(76, 10);
             this.HeaderPF.Margin = new Padding(2, 0, 2, 0);
             this.HeaderPF.Name = "HeaderPF";
-            this.HeaderPF.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.HeaderPF.Size = new Size(10, 15);
             this.HeaderPF.TabIndex = 50;
             this.HeaderPF.Text = ".";
             // 
@@ -703,7 +699,7 @@ namespace GUI
             this.ColorType.Location = new Point(170, 55);
             this.ColorType.Margin = new Padding(2, 0, 2, 0);
             this.ColorType.Name = "ColorType";
-            this.ColorType.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.ColorType.Size = new Size(10, 15);
             this.ColorType.TabIndex = 86;
             this.ColorType.Text = ".";
             // 
@@ -713,7 +709,7 @@ namespace GUI
             this.Gamma.Location = new Point(170, 23);
             this.Gamma.Margin = new Padding(2, 0, 2, 0);
             this.Gamma.Name = "Gamma";
-            this.Gamma.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.Gamma.Size = new Size(10, 15);
             this.Gamma.TabIndex = 84;
             this.Gamma.Text = ".";
             // 
@@ -745,7 +741,7 @@ namespace GUI
             this.ColorDepth.Location = new Point(170, 39);
             this.ColorDepth.Margin = new Padding(2, 0, 2, 0);
             this.ColorDepth.Name = "ColorDepth";
-            this.ColorDepth.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.ColorDepth.Size = new Size(10, 15);
             this.ColorDepth.TabIndex = 82;
             this.ColorDepth.Text = ".";
             // 
@@ -898,7 +894,7 @@ namespace GUI
             this.LabelCDSPinState.Location = new Point(8, 119);
             this.LabelCDSPinState.Margin = new Padding(2, 0, 2, 0);
             this.LabelCDSPinState.Name = "LabelCDSPinState";
-            this.LabelCDSPinState.Size = new Size(MAXSERIALNUMBERLENGTH, 15);
+            this.LabelCDSPinState.Size = new Size(10, 15);
             this.LabelCDSPinState.TabIndex = 68;
             this.LabelCDSPinState.Text = ".";
             this.LabelCDSPinState.TextAlign = ContentAlignment.MiddleCenter;
@@ -911,7 +907,7 @@ namespace GUI
             this.LabelSink5VLED.Location = new Point(22, 254);
             this.LabelSink5VLED.Margin = new Padding(2, 0, 2, 0);
             this.LabelSink5VLED.Name = "LabelSink5VLED";
-            this.LabelSink5VLED.Size = new Size(MAXCONFIGSTRINGSIZE, 15);
+            this.LabelSink5VLED.Size = new Size(31, 15);
             this.LabelSink5VLED.TabIndex = 54;
             this.LabelSink5VLED.Text = "+5 Off";
             this.LabelSink5VLED.TextAlign = ContentAlignment.MiddleLeft;
@@ -963,7 +959,7 @@ namespace GUI
             this.LabelMultiLED.Location = new Point(22, 187);
             this.LabelMultiLED.Margin = new Padding(2, 0, 2, 0);
             this.LabelMultiLED.Name = "LabelMultiLED";
-            this.LabelMultiLED.Size = new Size(CFGDATASIZE, 15);
+            this.LabelMultiLED.Size = new Size(63, 15);
             this.LabelMultiLED.TabIndex = 51;
             this.LabelMultiLED.Text = "Multi-Channel";
             this.LabelMultiLED.TextAlign = ContentAlignment.MiddleLeft;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -839,7 +838,7 @@ namespace GUI {
             this.labelInputPriority.Cursor = System.Windows.Forms.Cursors.Hand;
             this.labelInputPriority.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelInputPriority.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.labelInputPriority.Location = new System.Drawing.Point(109, MAXSERIALNUMBERLENGTH);
+            this.labelInputPriority.Location = new System.Drawing.Point(109, 10);
             this.labelInputPriority.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
             this.labelInputPriority.Name = "labelInputPriority";
             this.labelInputPriority.Size = new System.Drawing.Size(58, 15);
@@ -870,7 +869,7 @@ namespace GUI {
             this.LabelEncoderPageSensor.Cursor = System.Windows.Forms.Cursors.Hand;
             this.LabelEncoderPageSensor.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelEncoderPageSensor.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.LabelEncoderPageSensor.Location = new System.Drawing.Point(235, MAXSERIALNUMBERLENGTH);
+            this.LabelEncoderPageSensor.Location = new System.Drawing.Point(235, 10);
             this.LabelEncoderPageSensor.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
             this.LabelEncoderPageSensor.Name = "LabelEncoderPageSensor";
             this.LabelEncoderPageSensor.Size = new System.Drawing.Size(80, 15);
@@ -939,7 +938,7 @@ namespace GUI {
             this.LabelAutoOffTimeDelay.Cursor = System.Windows.Forms.Cursors.Hand;
             this.LabelAutoOffTimeDelay.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelAutoOffTimeDelay.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.LabelAutoOffTimeDelay.Location = new System.Drawing.Point(460, MAXSERIALNUMBERLENGTH);
+            this.LabelAutoOffTimeDelay.Location = new System.Drawing.Point(460, 10);
             this.LabelAutoOffTimeDelay.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
             this.LabelAutoOffTimeDelay.Name = "LabelAutoOffTimeDelay";
             this.LabelAutoOffTimeDelay.Size = new System.Drawing.Size(69, 15);
@@ -954,7 +953,7 @@ namespace GUI {
             this.LabelAutoDetectList.Cursor = System.Windows.Forms.Cursors.Hand;
             this.LabelAutoDetectList.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LabelAutoDetectList.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.LabelAutoDetectList.Location = new System.Drawing.Point(355, MAXSERIALNUMBERLENGTH);
+            this.LabelAutoDetectList.Location = new System.Drawing.Point(355, 10);
             this.LabelAutoDetectList.Margin = new System.Windows.Forms.Padding(0, 0, 2, 0);
             this.LabelAutoDetectList.Name = "LabelAutoDetectList";
             this.LabelAutoDetectList.Size = new System.Drawing.Size(98, 15);
@@ -1055,7 +1054,7 @@ namespace GUI {
             this.AutoDetectList.Location = new System.Drawing.Point(364, 27);
             this.AutoDetectList.MaxDropDownItems = 3;
             this.AutoDetectList.Name = "AutoDetectList";
-            this.AutoDetectList.Size = new System.Drawing.Size(CFGDATASIZE, 23);
+            this.AutoDetectList.Size = new System.Drawing.Size(63, 23);
             this.AutoDetectList.TabIndex = 49;
             this.AutoDetectList.SelectedIndexChanged += new System.EventHandler(this.AutoDetectList_SelectedIndexChanged);
             this.InitializeComponentPart2();
