@@ -57,13 +57,9 @@ namespace GUI
         // -------------------- Configstring functions ------------------
         public string DecodeRS232String(string Input)
         {
-            // The array is replaced by Input.ToCharArray() below, so its size of 32 sets no limit
-            // on the input.
-            char[] inpchars = new char[32];
+            char[] inpchars = Input.ToCharArray();
             int InputIdx = 0;
             int Endofstring = 0;
-
-            inpchars = Input.ToCharArray();
 
             if (inpchars.Length == 0) return Input;
 
@@ -72,15 +68,15 @@ namespace GUI
             // known, so trailing padding such as NUL characters is cut off.
             do
             {
-                switch ((int)(inpchars[InputIdx]))
+                switch ((int)inpchars[InputIdx])
                 {
                     // Tags 1, 3, 4 and 5 each carry a length character followed by that many
                     // payload characters. Tag 1 is serial, 3 is serial (UI), 4 is command and 5 is
                     // serial (HDBT).
-                    case (int)(1):
-                    case (int)(3):
-                    case (int)(4):
-                    case (int)(5):
+                    case 1:
+                    case 3:
+                    case 4:
+                    case 5:
                         // C# evaluates the left operand InputIdx before the ++ runs, so the result
                         // is the tag position plus the length plus 2. For example, a record at 0
                         // with length 3 ("abc") moves the index to 5, the position of the next
@@ -90,24 +86,24 @@ namespace GUI
                         break;
                     // A delay record is always 3 characters long: the tag, the minutes and the
                     // seconds.
-                    case (int)(2):
+                    case 2:
                         InputIdx = InputIdx + 3;
                         Endofstring = InputIdx;
                         break;
                     // An IR record is the tag, then the protocol id, then the code bytes. The
                     // second character picks the record size.
-                    case (int)(6):
-                        switch ((int)(inpchars[InputIdx + 1]))
+                    case 6:
+                        switch ((int)inpchars[InputIdx + 1])
                         {
                             // Sony (protocol 5) adds a mode byte, LSB, MSB and command, for 6
                             // characters in total.
-                            case (int)(5):
+                            case 5:
                                 InputIdx = InputIdx + 6;
                                 break;
                             // NEC Extended (6) and Samsung (7) carry LSB, MSB and command, for 5
                             // characters.
-                            case (int)(6):
-                            case (int)(7):
+                            case 6:
+                            case 7:
                                 InputIdx = InputIdx + 5;
                                 break;
                             // The other protocols carry LSB and command only, for 4 characters.
@@ -161,9 +157,9 @@ namespace GUI
                     singlechar = ConfigBytes[InputIdx];
                     // The first switch writes the label and, except for delay, steps past the tag.
                     // The second switch then reads the body from the next position.
-                    switch ((int)(singlechar))
+                    switch ((int)singlechar)
                     {
-                        case (int)(1):
+                        case 1:
                             ConfigRTB.SelectionColor = System.Drawing.Color.Blue;
                             ConfigRTB.AppendText(" Serial - ");
                             ConfigRTB.SelectionColor = System.Drawing.Color.Black;
@@ -171,30 +167,30 @@ namespace GUI
                             break;
                         // The delay tag is not skipped here. The delay case below reads at +1 and
                         // +2 and then advances by 3.
-                        case (int)(2):
+                        case 2:
                             ConfigRTB.SelectionColor = System.Drawing.Color.Blue;
                             ConfigRTB.AppendText(" Delay - ");
                             ConfigRTB.SelectionColor = System.Drawing.Color.Black;
                             break;
-                        case (int)(3):
+                        case 3:
                             ConfigRTB.SelectionColor = System.Drawing.Color.Blue;
                             ConfigRTB.AppendText(" Serial (UI) - ");
                             ConfigRTB.SelectionColor = System.Drawing.Color.Black;
                             InputIdx++;
                             break;
-                        case (int)(4):
+                        case 4:
                             ConfigRTB.SelectionColor = System.Drawing.Color.Blue;
                             ConfigRTB.AppendText(" Command - ");
                             ConfigRTB.SelectionColor = System.Drawing.Color.Black;
                             InputIdx++;
                             break;
-                        case (int)(5):
+                        case 5:
                             ConfigRTB.SelectionColor = System.Drawing.Color.Blue;
                             ConfigRTB.AppendText(" Serial (HDBT) - ");
                             ConfigRTB.SelectionColor = System.Drawing.Color.Black;
                             InputIdx++;
                             break;
-                        case (int)(6):
+                        case 6:
                             ConfigRTB.SelectionColor = System.Drawing.Color.Blue;
                             ConfigRTB.AppendText(" IR (UI) - ");
                             ConfigRTB.SelectionColor = System.Drawing.Color.Black;
@@ -203,7 +199,7 @@ namespace GUI
                         default:
                             break;
                     }
-                    switch ((int)(singlechar))
+                    switch ((int)singlechar)
                     {
                         case 1:
                         case 3:
@@ -330,71 +326,71 @@ namespace GUI
         {
             switch (FunctionList.SelectedIndex)
             {
-                case (int)(-1):
-                case (int)(0):
-                case (int)(1):
+                case -1:
+                case 0:
+                case 1:
                     {
                         // A SelectedIndex of -1 in BFn or BGn falls back to item 0 so the lookup
                         // does not go out of range.
                         labelButtonInfo.Text = "Name    : " + textBoxButtonString0.Text.Trim(new char[1]) +
-                          "\nFunction: " + BF0.Items[((int)(BF0.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BF0.SelectedIndex)].ToString() +
-                          "\nGroup   : " + BG0.Items[((int)(BG0.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BG0.SelectedIndex)].ToString();
+                          "\nFunction: " + BF0.Items[(BF0.SelectedIndex == -1) ? 0 : BF0.SelectedIndex].ToString() +
+                          "\nGroup   : " + BG0.Items[(BG0.SelectedIndex == -1) ? 0 : BG0.SelectedIndex].ToString();
                         break;
                     }
-                case (int)(2):
-                case (int)(3):
+                case 2:
+                case 3:
                     {
                         labelButtonInfo.Text = "Name    : " + textBoxButtonString1.Text.Trim(new char[1]) +
-                            "\nFunction: " + BF1.Items[((int)(BF1.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BF1.SelectedIndex)].ToString() +
-                            "\nGroup   : " + BG1.Items[((int)(BG1.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BG1.SelectedIndex)].ToString();
+                            "\nFunction: " + BF1.Items[(BF1.SelectedIndex == -1) ? 0 : BF1.SelectedIndex].ToString() +
+                            "\nGroup   : " + BG1.Items[(BG1.SelectedIndex == -1) ? 0 : BG1.SelectedIndex].ToString();
                         break;
                     }
-                case (int)(4):
-                case (int)(5):
+                case 4:
+                case 5:
                     {
                         labelButtonInfo.Text = "Name    : " + textBoxButtonString2.Text.Trim(new char[1]) +
-                            "\nFunction: " + BF2.Items[((int)(BF2.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BF2.SelectedIndex)].ToString() +
-                            "\nGroup   : " + BG2.Items[((int)(BG2.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BG2.SelectedIndex)].ToString();
+                            "\nFunction: " + BF2.Items[(BF2.SelectedIndex == -1) ? 0 : BF2.SelectedIndex].ToString() +
+                            "\nGroup   : " + BG2.Items[(BG2.SelectedIndex == -1) ? 0 : BG2.SelectedIndex].ToString();
                         break;
                     }
-                case (int)(6):
-                case (int)(7):
+                case 6:
+                case 7:
                     {
                         labelButtonInfo.Text = "Name    : " + textBoxButtonString3.Text.Trim(new char[1]) +
-                            "\nFunction: " + BF3.Items[((int)(BF3.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BF3.SelectedIndex)].ToString() +
-                            "\nGroup   : " + BG3.Items[((int)(BG3.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BG3.SelectedIndex)].ToString();
+                            "\nFunction: " + BF3.Items[(BF3.SelectedIndex == -1) ? 0 : BF3.SelectedIndex].ToString() +
+                            "\nGroup   : " + BG3.Items[(BG3.SelectedIndex == -1) ? 0 : BG3.SelectedIndex].ToString();
                         break;
                     }
-                case (int)(8):
-                case (int)(9):
+                case 8:
+                case 9:
                     {
                         labelButtonInfo.Text = "Name    : " + textBoxButtonString4.Text.Trim(new char[1]) +
-                            "\nFunction: " + BF4.Items[((int)(BF4.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BF4.SelectedIndex)].ToString() +
-                            "\nGroup   : " + BG4.Items[((int)(BG4.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BG4.SelectedIndex)].ToString();
+                            "\nFunction: " + BF4.Items[(BF4.SelectedIndex == -1) ? 0 : BF4.SelectedIndex].ToString() +
+                            "\nGroup   : " + BG4.Items[(BG4.SelectedIndex == -1) ? 0 : BG4.SelectedIndex].ToString();
                         break;
                     }
-                case (int)(10):
-                case (int)(11):
+                case 10:
+                case 11:
                     {
                         labelButtonInfo.Text = "Name    : " + textBoxButtonString5.Text.Trim(new char[1]) +
-                            "\nFunction: " + BF5.Items[((int)(BF5.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BF5.SelectedIndex)].ToString() +
-                            "\nGroup   : " + BG5.Items[((int)(BG5.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BG5.SelectedIndex)].ToString();
+                            "\nFunction: " + BF5.Items[(BF5.SelectedIndex == -1) ? 0 : BF5.SelectedIndex].ToString() +
+                            "\nGroup   : " + BG5.Items[(BG5.SelectedIndex == -1) ? 0 : BG5.SelectedIndex].ToString();
                         break;
                     }
-                case (int)(12):
-                case (int)(13):
+                case 12:
+                case 13:
                     {
                         labelButtonInfo.Text = "Name    : " + textBoxButtonString6.Text.Trim(new char[1]) +
-                            "\nFunction: " + BF6.Items[((int)(BF6.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BF6.SelectedIndex)].ToString() +
-                            "\nGroup   : " + BG6.Items[((int)(BG6.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BG6.SelectedIndex)].ToString();
+                            "\nFunction: " + BF6.Items[(BF6.SelectedIndex == -1) ? 0 : BF6.SelectedIndex].ToString() +
+                            "\nGroup   : " + BG6.Items[(BG6.SelectedIndex == -1) ? 0 : BG6.SelectedIndex].ToString();
                         break;
                     }
-                case (int)(14):
-                case (int)(15):
+                case 14:
+                case 15:
                     {
                         labelButtonInfo.Text = "Name    : " + textBoxButtonString7.Text.Trim(new char[1]) +
-                            "\nFunction: " + BF7.Items[((int)(BF7.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BF7.SelectedIndex)].ToString() +
-                            "\nGroup   : " + BG7.Items[((int)(BG7.SelectedIndex) == (int)(-1)) ? (int)(0) : (int)(BG7.SelectedIndex)].ToString();
+                            "\nFunction: " + BF7.Items[(BF7.SelectedIndex == -1) ? 0 : BF7.SelectedIndex].ToString() +
+                            "\nGroup   : " + BG7.Items[(BG7.SelectedIndex == -1) ? 0 : BG7.SelectedIndex].ToString();
                         break;
                     }
                 default:
@@ -536,9 +532,9 @@ namespace GUI
                 Debug("PG Sense Changed\n");
                 switch (PGSenseList.SelectedIndex)
                 {
-                    case (int)(0):
-                    case (int)(1):
-                    case (int)(2):
+                    case 0:
+                    case 1:
+                    case 2:
                         // Setting id 18 only receives 0–2. Any other index is sent as 0.
                         USBClass.OutputReport03[2] = (byte)PGSenseList.SelectedIndex;
                         break;
@@ -559,13 +555,13 @@ namespace GUI
                 Debug("AutoDetect List Changed\n");
                 switch (AutoDetectList.SelectedIndex)
                 {
-                    case (int)(0):
-                    case (int)(1):
-                    case (int)(2):
-                    case (int)(3):
+                    case 0:
+                    case 1:
+                    case 2:
+                    case 3:
                         // The auto-off delay controls are available only in auto-detect modes 1
                         // and 2.
-                        LabelAutoOffTimeDelay.Visible = AutoOffTimeDelay.Enabled = AutoDetectList.SelectedIndex == 1 || AutoDetectList.SelectedIndex == 2 ? true : false;
+                        LabelAutoOffTimeDelay.Visible = AutoOffTimeDelay.Enabled = AutoDetectList.SelectedIndex == 1 || AutoDetectList.SelectedIndex == 2;
                         USBClass.OutputReport03[2] = (byte)AutoDetectList.SelectedIndex;
                         break;
                     default:
@@ -586,12 +582,12 @@ namespace GUI
                 Debug("Input Priority Changed\n");
                 switch (comboBoxInputPriority.SelectedIndex)
                 {
-                    case (int)(0):
-                    case (int)(1):
-                    case (int)(2):
-                    case (int)(3):
+                    case 0:
+                    case 1:
+                    case 2:
+                    case 3:
                         // Manual input selection is enabled only for priority modes 0 and 3.
-                        panelInputSelect.Enabled = comboBoxInputPriority.SelectedIndex == 0 || comboBoxInputPriority.SelectedIndex == 3 ? true : false;
+                        panelInputSelect.Enabled = comboBoxInputPriority.SelectedIndex == 0 || comboBoxInputPriority.SelectedIndex == 3;
                         USBClass.OutputReport03[2] = (byte)(comboBoxInputPriority.SelectedIndex);
                         break;
                     default:
@@ -616,13 +612,13 @@ namespace GUI
                 // sent from this list.
                 switch (comboBoxHDBTMode.SelectedIndex)
                 {
-                    case (int)(0):
+                    case 0:
                         tempVal = 0;
                         break;
-                    case (int)(1):
+                    case 1:
                         tempVal = 2;
                         break;
-                    case (int)(2):
+                    case 2:
                         tempVal = 3;
                         break;
                     default:
@@ -643,7 +639,7 @@ namespace GUI
         }
         private void CommandInsertPB_Click(object sender, System.EventArgs e)
         {
-            string temp = (SerialCommand.Text);
+            string temp = SerialCommand.Text;
             temp = System.Text.RegularExpressions.Regex.Unescape(System.Text.RegularExpressions.Regex.Replace(
               System.Text.RegularExpressions.Regex.Escape(temp), "&h([0-9a-fA-F]{2})", @"\u00$1",
               System.Text.RegularExpressions.RegexOptions.IgnoreCase));
@@ -674,7 +670,7 @@ namespace GUI
 
         private void SerialInsertPB_Click(object sender, System.EventArgs e)
         {
-            string temp = (SerialCommand.Text);
+            string temp = SerialCommand.Text;
             temp = System.Text.RegularExpressions.Regex.Unescape(System.Text.RegularExpressions.Regex.Replace(
               System.Text.RegularExpressions.Regex.Escape(temp), "&h([0-9a-dA-F]{2})", @"\u00$1",
               System.Text.RegularExpressions.RegexOptions.IgnoreCase));
@@ -724,8 +720,6 @@ namespace GUI
             if ((GetStringContent(FunctionList.SelectedIndex)) + 3 <= (MAXCONFIGSTRINGSIZE))
             {
                 ConfigString[FunctionList.SelectedIndex] = ConfigString[FunctionList.SelectedIndex] +
-                  System.Convert.ToChar((byte)SerialDelayTimeMM.Value).ToString() == null ? null :
-                  ConfigString[FunctionList.SelectedIndex] +
                   System.Convert.ToChar(2).ToString() +
                   System.Convert.ToChar((byte)SerialDelayTimeMM.Value).ToString() +
                   System.Convert.ToChar((byte)SerialDelayTimeSS.Value).ToString();
@@ -743,7 +737,7 @@ namespace GUI
 
 
 
-        // -------------- IRIRIRIRIRIRIR
+        // -------------- IR functions ------------------
 
         private int IRGetProtocolID(string text)
         {
@@ -922,7 +916,7 @@ namespace GUI
                     // Command 35 carries the slot number in byte 2 and the buffer size in byte 3.
                     USBClass.OutputReport03[1] = 35;
                     USBClass.OutputReport03[2] = (byte)(TransferIdx);
-                    USBClass.OutputReport03[3] = (byte)(MAXCONFIGSTRINGSIZE);
+                    USBClass.OutputReport03[3] = MAXCONFIGSTRINGSIZE;
                     WaitMessageLabel.Text = "Updating String #" + TransferIdx.ToString() + System.Environment.NewLine + "One Moment ...";
                     // DoEvents lets the label repaint, because this loop runs on the UI thread.
                     Application.DoEvents();

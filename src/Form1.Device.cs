@@ -110,7 +110,7 @@ namespace GUI
                                     // The wait polls for the bootloader product ID 0x5653 under
                                     // the Silicon Labs vendor ID 0x10C4. DoEvents keeps the form
                                     // repainting while it waits.
-                                    while (Hid.GetNumHidDevices(0x10C4, 0x5653) == 0)
+                                    while (Hid.GetNumHidDevices(USBClass.VID, USBClass.USAGE_PAGE_ID) == 0)
                                     {
                                         Thread.Sleep(1);
                                         if (c1++ % 100 == 0) WaitMessage.Text += ".";
@@ -140,7 +140,7 @@ namespace GUI
                                     FormAccess(false);
                                     LabelUSBError.Text = "";
                                     Application.DoEvents();
-                                    if (Hid.GetNumHidDevices(0x10C4, 0x5653) > 0)
+                                    if (Hid.GetNumHidDevices(USBClass.VID, USBClass.USAGE_PAGE_ID) > 0)
                                     {
                                         WaitMessage.Text = "Entering Bootloader Mode";
                                         WaitMessage.Visible = true;
@@ -169,7 +169,7 @@ namespace GUI
                                         // upgrade dialog closes.
                                         using (frmUpgrade DLGCONFIG = new frmUpgrade("Software - " + SOFTWARE_VERSION, "Bootloader - V" + (USBClass.InputReport01[4] / 16).ToString("X") + "." + (USBClass.InputReport01[4] & 0x0f).ToString("X"), "Serial # - " + TS, "Firmware"))
                                         {
-                                            DialogResult DLGRESULT = DLGCONFIG.ShowDialog();
+                                            DLGCONFIG.ShowDialog();
                                         }
                                     }
                                     WaitMessage.Visible = false;
@@ -190,12 +190,12 @@ namespace GUI
                     catch (System.Data.DataException MyDataEx)
                     {
                         LabelUSBError.BackColor = Color.Red;
-                        LabelUSBError.Text = MyDataEx.Message.ToString();
+                        LabelUSBError.Text = MyDataEx.Message;
                     }
                     catch (System.FormatException MyFormatEx)
                     {
                         LabelUSBError.BackColor = Color.Red;
-                        LabelUSBError.Text = MyFormatEx.Message.ToString();
+                        LabelUSBError.Text = MyFormatEx.Message;
                     }
                     catch (System.ArgumentOutOfRangeException MyArEx)
                     {
@@ -219,10 +219,10 @@ namespace GUI
                 USBClass.OutputReport03[1] = 5;                                                                         // Enter runmode
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                 USBClass.LastUSBDevicesFound = 0;                                                                       // will mode change register
-                USBClass.USBDeviceMode = 1;
+                USBClass.USBDeviceMode = USBClass.UI_DEVICE;
                 Thread.Sleep(100);
                 int c1 = 0;
-                while (Hid.GetNumHidDevices(0x10C4, 0x8AF8) == 0)								                        // wait for driver to come back
+                while (Hid.GetNumHidDevices(USBClass.VID, USBClass.EE_USAGE_PAGE_ID) == 0)								                        // wait for driver to come back
                 {
                     Thread.Sleep(1);
                     Application.DoEvents();
@@ -276,7 +276,7 @@ namespace GUI
                             // This wait does not call DoEvents, so the form does not repaint for
                             // up to about 10000 polls of at least 1 ms each while the bootloader
                             // enumerates.
-                            while (Hid.GetNumHidDevices(0x10C4, 0x5653) == 0)
+                            while (Hid.GetNumHidDevices(USBClass.VID, USBClass.USAGE_PAGE_ID) == 0)
                             {
                                 Thread.Sleep(1);
                                 if (c1++ > 10000) break;
@@ -285,7 +285,7 @@ namespace GUI
                             FormAccess(false);
                             LabelUSBError.Text = "";
 
-                            if (Hid.GetNumHidDevices(0x10C4, 0x5653) > 0)
+                            if (Hid.GetNumHidDevices(USBClass.VID, USBClass.USAGE_PAGE_ID) > 0)
                             {
                                 // The mode is set to 0 before the version request, because the
                                 // feature call checks it. It also makes the exit block switch the
@@ -304,7 +304,7 @@ namespace GUI
                                 // image.
                                 using (frmUpgrade DLGCONFIG = new frmUpgrade("Software - " + SOFTWARE_VERSION, "Bootloader - V" + (USBClass.InputReport01[4] / 16).ToString("X") + "." + (USBClass.InputReport01[4] & 0x0f).ToString("X"), "Serial # - " + TS, "LAN"))
                                 {
-                                    DialogResult DLGRESULT = DLGCONFIG.ShowDialog();
+                                    DLGCONFIG.ShowDialog();
                                 }
                             }
                             else
@@ -322,12 +322,12 @@ namespace GUI
                     catch (System.Data.DataException MyDataEx)
                     {
                         LabelUSBError.BackColor = Color.Red;
-                        LabelUSBError.Text = MyDataEx.Message.ToString();
+                        LabelUSBError.Text = MyDataEx.Message;
                     }
                     catch (System.FormatException MyFormatEx)
                     {
                         LabelUSBError.BackColor = Color.Red;
-                        LabelUSBError.Text = MyFormatEx.Message.ToString();
+                        LabelUSBError.Text = MyFormatEx.Message;
                     }
                     catch (System.ArgumentOutOfRangeException MyArEx)
                     {
@@ -349,10 +349,10 @@ namespace GUI
                 USBClass.OutputReport03[1] = 5;                                                                         // Enter runmode
                 USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                 USBClass.LastUSBDevicesFound = 0;                                                                       // will mode change register
-                USBClass.USBDeviceMode = 1;
+                USBClass.USBDeviceMode = USBClass.UI_DEVICE;
                 Thread.Sleep(100);
                 int c1 = 0;
-                while (Hid.GetNumHidDevices(0x10C4, 0x8AF8) == 0)								                        // wait for driver to come back
+                while (Hid.GetNumHidDevices(USBClass.VID, USBClass.EE_USAGE_PAGE_ID) == 0)								                        // wait for driver to come back
                 {
                     Thread.Sleep(1);
 
@@ -509,7 +509,7 @@ namespace GUI
             LabelUSBStatus.Text = "Scanning for Hardware...";
 
             ControlGroupToolTip = new ToolTip();
-            ControlGroupToolTip.SetToolTip((Control)(this.ControlGroup), "Temperature\n" +
+            ControlGroupToolTip.SetToolTip(this.ControlGroup, "Temperature\n" +
             "  The current system temperature and FAN PWM % is shown.\n\n" +
             "Audio Mix\n" + "  Click 'LINE' to disable or enable the LINE audio input on the amplifier output.\n" +
             "  Click 'HDMI' to disable or enable the HDMI audio input on the amplifier output.\n" +
@@ -550,7 +550,7 @@ namespace GUI
             " The delay in Minutes before Auto Detection is turned OFF after loss of SOURCE signal.\n");
 
             StatusGroupToolTip = new ToolTip();
-            StatusGroupToolTip.SetToolTip((Control)(this.StatusBoxGroup), "Power\n" +
+            StatusGroupToolTip.SetToolTip(this.StatusBoxGroup, "Power\n" +
             "  Click 'Power' to turn device on or off.\n\n" +
 
             "Video Input\n" +
@@ -571,7 +571,7 @@ namespace GUI
             " Current MHL Status on HDMI Input.");
 
             Serial2GroupBoxToolTip = new ToolTip();
-            Serial2GroupBoxToolTip.SetToolTip((Control)(this.Serial2GroupBox), "#2 Port\n" +
+            Serial2GroupBoxToolTip.SetToolTip(this.Serial2GroupBox, "#2 Port\n" +
             " 'Baud'   - Sets Baud Rate for Serial Port #2.\n" +
             " 'Parity' - Sets Parity for Serial Port #2.\n" +
             " 'Pass-Thru On/Off' - Enable/Disable RS232 Pass-Thru from Port #1 to Port #2 and vice versa.\n" +
@@ -583,14 +583,14 @@ namespace GUI
             " 'X21-UI' - Indicates whether X21-UI is installed or not.");
 
             DeviceGroupBoxToolTip = new ToolTip();
-            DeviceGroupBoxToolTip.SetToolTip((Control)(this.DeviceGroupBox), "DEVICE ID#\n" +
+            DeviceGroupBoxToolTip.SetToolTip(this.DeviceGroupBox, "DEVICE ID#\n" +
             "  Sets this VSA-X21 to only respond to commands when Current ID# is set the same.\n\n" +
 
             "CURRENT ID#\n" +
             "  Shows system Current ID #. Only when DEVICE ID # matches will commands be processed.\n\n");
 
             LANGroupBoxToolTip = new ToolTip();
-            LANGroupBoxToolTip.SetToolTip((Control)(this.LANGroupBox), "IP Address\n" +
+            LANGroupBoxToolTip.SetToolTip(this.LANGroupBox, "IP Address\n" +
             "  Current IP Address.\n\n" +
             "Subnet Mask\n" +
             "  Current Subnet Mask.\n\n" +
@@ -602,7 +602,7 @@ namespace GUI
             "  Current DHCP setting for the system.\n\n");
 
             MiscGroupBoxToolTip = new ToolTip();
-            MiscGroupBoxToolTip.SetToolTip((Control)(this.MiscGroupBox), "FP Lock/Unlock\n" +
+            MiscGroupBoxToolTip.SetToolTip(this.MiscGroupBox, "FP Lock/Unlock\n" +
             "  Lock Front Panel buttons on or off.\n\n" +
 
             "UHBX-SW3-WP/S\n" +
@@ -628,7 +628,7 @@ namespace GUI
                 // The library index starts at 0 while devices are numbered from 1. The product ID
                 // depends on the current mode: 0x8AF8 in run mode, 0x5653 in bootloader mode. A
                 // nonzero return means the read failed and "Unknown" is used instead.
-                if (SLABHIDDevice_DLL.HidDevice_GetHidString(i - 1, 0x10C4, (ushort)((USBClass.USBDeviceMode == 1) ? 0x8AF8 : 0x5653), 6, SBPROD, 260) != 0) SBPROD.Append("Unknown");		// product string
+                if (SLABHIDDevice_DLL.HidDevice_GetHidString(i - 1, USBClass.VID, (USBClass.USBDeviceMode == USBClass.UI_DEVICE) ? USBClass.EE_USAGE_PAGE_ID : USBClass.USAGE_PAGE_ID, 6, SBPROD, 260) != 0) SBPROD.Append("Unknown");		// product string
                 // Tabs and line breaks are removed so each device fits on one line of the
                 // selector.
                 SBPROD.Replace("\t", "");

@@ -56,7 +56,7 @@ namespace GUI
                     };
                     // Checkvalue is a byte, so the sum wraps modulo 256, and a valid block sums to
                     // exactly zero. For example, bytes totalling 0x300 leave 0.
-                    Checkvalue += Convert.ToByte(Bin[i]);
+                    Checkvalue += Bin[i];
                 }
 
                 if (p)
@@ -115,7 +115,7 @@ namespace GUI
             HeaderPF.Text = !p ? "PASS" : "FAIL";
             HeaderPF.ForeColor = !p ? Color.Black : Color.Red;
 
-            Model.Text = (Bin[MAXSERIALNUMBERLENGTH] + (Bin[11] << 8)).ToString("X2");
+            Model.Text = (Bin[10] + (Bin[11] << 8)).ToString("X2");
 
             if (Bin[12] == 0 && Bin[13] == 0 && Bin[14] == 0 && Bin[15] == 0)
             {

@@ -252,7 +252,7 @@ namespace GUI
                 using (frmAbout frm = new frmAbout("Software - " + SOFTWARE_VERSION,
                     "Firmware - V" + hh + "." + ll, "Serial # - " + mfgdatestring))
             {
-                DialogResult result = frm.ShowDialog();
+                frm.ShowDialog();
                
             }
         }
@@ -413,12 +413,12 @@ namespace GUI
                 catch (DataException Err)
                 {
                     this.LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    this.LabelUSBError.Text = Err.Message.ToString();
+                    this.LabelUSBError.Text = Err.Message;
                 }
                 catch (FormatException Err)
                 {
                     this.LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    this.LabelUSBError.Text = Err.Message.ToString();
+                    this.LabelUSBError.Text = Err.Message;
                 }
                 catch (ArgumentOutOfRangeException Err)
                 {
@@ -507,7 +507,7 @@ namespace GUI
                         int i = 0;
                         // The device name and serial number of the connected unit replace those in
                         // the file, padded with spaces as their own writes send them.
-                        for (i = 0; i < 8; i++) aBuff[i + 13 - 1] = (byte)this.DeviceName.Text.PadRight(8)[i];
+                        for (i = 0; i < MAXDEVNAMELENGTH; i++) aBuff[i + 13 - 1] = (byte)this.DeviceName.Text.PadRight(MAXDEVNAMELENGTH)[i];
                         int j = 0;
                         for (j = 0; j < MAXSERIALNUMBERLENGTH; j++) aBuff[j + 23 - 1] = (byte)this.SerialNumber.Text.PadLeft(MAXSERIALNUMBERLENGTH)[j];
                         AutoOffTimeDelay.Value = aBuff[319];
@@ -535,32 +535,30 @@ namespace GUI
                             // the value.
                             if ((aBuff[323] & (0x01 << i)) != 0) USBClass.OutputReport03[3] = 0x01;
                             else USBClass.OutputReport03[3] = 0x00;
-                            // The command code used here is MAXCONFIGSTRINGSIZE, and the wait
-                            // expects the same code back.
-                            USBClass.OutputReport03[1] = MAXCONFIGSTRINGSIZE; // Set Button Encode
+                            USBClass.OutputReport03[1] = (byte)CommandFeatures.BUTTON_ENABLE; // Set Button Encode
                             USBClass.OutputReport03[2] = (byte)i;
                             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
-                            USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, MAXCONFIGSTRINGSIZE, MAXCONFIGSTRINGSIZE);
+                            USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)CommandFeatures.BUTTON_ENABLE, (int)CommandFeatures.BUTTON_ENABLE);
                             if ((aBuff[324] & (0x01 << i)) != 0) USBClass.OutputReport03[3] = 0x01;
                             else USBClass.OutputReport03[3] = 0x00;
-                            USBClass.OutputReport03[1] = 0x30;       // Button Hold
+                            USBClass.OutputReport03[1] = (byte)CommandFeatures.BUTTON_TYPE;       // Button Hold
                             USBClass.OutputReport03[2] = (byte)i;
                             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
-                            USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x30, 0x30);
+                            USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)CommandFeatures.BUTTON_TYPE, (int)CommandFeatures.BUTTON_TYPE);
 
-                            USBClass.OutputReport03[1] = 0x32;       // Set Button IR Index 0
+                            USBClass.OutputReport03[1] = (byte)CommandFeatures.BUTTON_FUNCTION;       // Set Button IR Index 0
                             USBClass.OutputReport03[2] = (byte)i;
                             // IR index 0 values occupy bytes 325 to 332, one per button.
                             USBClass.OutputReport03[3] = aBuff[325 + i];
                             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
-                            USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x32, 0x32);
+                            USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)CommandFeatures.BUTTON_FUNCTION, (int)CommandFeatures.BUTTON_FUNCTION);
 
-                            USBClass.OutputReport03[1] = 0x31;         // Set Button IR Index 1
+                            USBClass.OutputReport03[1] = (byte)CommandFeatures.BUTTON_GROUP;         // Set Button IR Index 1
                             USBClass.OutputReport03[2] = (byte)i;
                             // IR index 1 values occupy bytes 333 to 340.
                             USBClass.OutputReport03[3] = aBuff[333 + i];
                             USBClass.USBSendReport(USBClass.SelectedUSBDevice);
-                            USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x31, 0x31);
+                            USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, (int)CommandFeatures.BUTTON_GROUP, (int)CommandFeatures.BUTTON_GROUP);
 
                             // Get Button Name
                             for (int j1 = 0; j1 < 9; j1++) vars[j1] = Convert.ToChar(aBuff[341 + j1 + (i * 9)]);
@@ -677,14 +675,14 @@ namespace GUI
                  catch (DataException Err)
                 {
                     this.LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    this.LabelUSBError.Text = Err.Message.ToString();
-                    System.Windows.Forms.MessageBox.Show(Err.Message.ToString(), Err.Message.ToString(), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
+                    this.LabelUSBError.Text = Err.Message;
+                    System.Windows.Forms.MessageBox.Show(Err.Message, Err.Message, MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                 }
                 catch (FormatException Err)
                 {
                     this.LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    this.LabelUSBError.Text = Err.Message.ToString();
-                    System.Windows.Forms.MessageBox.Show(Err.Message.ToString(), Err.Message.ToString(), MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
+                    this.LabelUSBError.Text = Err.Message;
+                    System.Windows.Forms.MessageBox.Show(Err.Message, Err.Message, MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                 }
                 catch (ArgumentOutOfRangeException Err)
                 {
@@ -770,7 +768,7 @@ namespace GUI
                         using (BinaryReader myFile = new BinaryReader(File.Open(OpenFileDialog1.FileName, FileMode.Open, FileAccess.Read)))
                         {
                             // A file shorter than 256 bytes is refused before anything is sent.
-                            if (myFile.Read(aBuff, 0, 256) != (256)) { throw new ArgumentOutOfRangeException("Insufficient BinSize"); }
+                            if (myFile.Read(aBuff, 0, 256) != 256) { throw new ArgumentOutOfRangeException("Insufficient BinSize"); }
                         }
                     }
                     // Send out the EDID Down USB
@@ -794,12 +792,12 @@ namespace GUI
                 catch (DataException Err)
                 {
                     this.LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    this.LabelUSBError.Text = Err.Message.ToString();
+                    this.LabelUSBError.Text = Err.Message;
                 }
                 catch (FormatException Err)
                 {
                     this.LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    this.LabelUSBError.Text = Err.Message.ToString();
+                    this.LabelUSBError.Text = Err.Message;
                 }
                 catch (ArgumentOutOfRangeException Err)
                 {
@@ -857,12 +855,12 @@ namespace GUI
                 catch (DataException Err)
                 {
                     this.LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    this.LabelUSBError.Text = Err.Message.ToString();
+                    this.LabelUSBError.Text = Err.Message;
                 }
                 catch (FormatException Err)
                 {
                     this.LabelUSBError.BackColor = System.Drawing.Color.Red;
-                    this.LabelUSBError.Text = Err.Message.ToString();
+                    this.LabelUSBError.Text = Err.Message;
                 }
                 catch (ArgumentOutOfRangeException Err)
                 {

@@ -541,7 +541,7 @@ namespace GUI
             // mode uses the second. String index 0x04 is requested into a buffer of 260
             // characters. Any nonzero return is treated as failure and appends "Unknown" to
             // whatever is already in the builder.
-            if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(idx - 1, (ushort)0x10C4, (ushort)((USBClass.USBDeviceMode == 1) ? 0x8AF8 : 0x5653), 0x04, SerialNumber, 260) != 0) SerialNumber.Append("Unknown");
+            if (SLAB_HID_DEVICE.SLABHIDDevice_DLL.HidDevice_GetHidString(idx - 1, USBClass.VID, (USBClass.USBDeviceMode == USBClass.UI_DEVICE) ? USBClass.EE_USAGE_PAGE_ID : USBClass.USAGE_PAGE_ID, 0x04, SerialNumber, 260) != 0) SerialNumber.Append("Unknown");
             // Tabs and line breaks are stripped so the serial number shows on one line in the
             // toolbar text box and compares exactly against "NOTSET-YET".
             SerialNumber.Replace("\t", "");
@@ -578,7 +578,7 @@ namespace GUI
             // The device is opened at idx - 1 with the same 1-based index and mode-dependent
             // product ID that GetSerialNumber uses. When the open fails, the builder stays empty
             // and the method ends with "Unknown".
-            if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(idx - 1, (ushort)0x10C4, (ushort)((USBClass.USBDeviceMode == 1) ? 0x8AF8 : 0x5653), 512)) == 0)
+            if (USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.Open(idx - 1, USBClass.VID, (USBClass.USBDeviceMode == USBClass.UI_DEVICE) ? USBClass.EE_USAGE_PAGE_ID : USBClass.USAGE_PAGE_ID, 512)) == 0)
             {
                 // Read and write timeouts are 1000 ms each, so an unresponsive unit blocks this
                 // call for about a second instead of indefinitely.
@@ -586,14 +586,14 @@ namespace GUI
                 // Byte 0 holds the report ID. It must be 1 so the control transfer asks for input
                 // report #1.
                 USBClass.InputReport01[0] = 1;
-                int status = USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.GetInputReport_Control(USBClass.InputReport01, 63));
+                int status = USBClass.USBStatusCheck(SLAB_HID_DEVICE.Hid.GetInputReport_Control(USBClass.InputReport01, CFGDATASIZE));
                 // The handle is closed right after the single report read, before the buffer is
                 // parsed, so the device is never left open between calls.
                 SLAB_HID_DEVICE.Hid.Close();
                 // The device name is taken as exactly 8 bytes starting at offset 13 of input
                 // report #1, only when the read succeeded. Each byte becomes one character, so
                 // padding spaces stay in the name and zero bytes show up as NUL characters.
-                if (status == 0) for (int i = 0; i < 8; i++) sb.Append(Convert.ToChar(USBClass.InputReport01[13 + i]));
+                if (status == 0) for (int i = 0; i < MAXDEVNAMELENGTH; i++) sb.Append(Convert.ToChar(USBClass.InputReport01[13 + i]));
                 Debug("Input Report #1 - ");
                 // The dump covers CFGDATASIZE (63) bytes, which matches the length requested from
                 // GetInputReport_Control.

@@ -23,7 +23,6 @@ namespace GUI
     #region - CommandFeatures -
     /// <summary>
     /// Command bytes (output report #3, byte 1) of the settings that the handlers send by name.
-    /// The four button commands are the ones ToolBarOpenButton_Click sends by number.
     /// </summary>
     public enum CommandFeatures : byte
     {
