@@ -893,7 +893,7 @@ namespace GUI
             try
             {
                 ConfigString.CopyTo(StringArray, 0);
-                for (TransferIdx = 0; TransferIdx < 16; TransferIdx++)
+                for (TransferIdx = 0; TransferIdx < MAXRS232STRINGS; TransferIdx++)
                 {
                     // Byte 0 of the report is reset to 0 before each string is written.
                     Buffer.SetByte(USBClass.OutputReport03, 0, 0);

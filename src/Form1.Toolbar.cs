@@ -206,7 +206,7 @@ namespace GUI
                 // The 16 cached configuration strings are blanked so stale text is not written
                 // back after the reset.
                 USBClass.LastUSBDevicesFound = 0;    // Force USB Re-enumberation and update Form Access
-                for (int i = 0; i < 16; i++) ConfigString[i] = "";
+                for (int i = 0; i < MAXRS232STRINGS; i++) ConfigString[i] = "";
                 ConfigRTB.Text = "";
             }
         }
@@ -399,7 +399,7 @@ namespace GUI
                         for (; j < 9; j++) sw.WriteLine("00");
                         // Each of the 16 strings fills MAXCONFIGSTRINGSIZE lines, starting at file
                         // byte 413 as the loader expects.
-                        for (int TempI = 0; TempI < 16; TempI++)
+                        for (int TempI = 0; TempI < MAXRS232STRINGS; TempI++)
                         {
                             buffer = ConfigString[TempI].ToCharArray();
                             j = 0;
@@ -640,7 +640,7 @@ namespace GUI
                         USBClass.USBSendReport(USBClass.SelectedUSBDevice);
                         USBClass.USBWaitReport1(USBClass.SelectedUSBDevice, 0x05, 0x05);
                         Thread.Sleep(250);      // wait
-                        for (int s = 0; s < 16; s++)
+                        for (int s = 0; s < MAXRS232STRINGS; s++)
                         {
                             // String s starts at byte 413 + s * MAXCONFIGSTRINGSIZE. Padding zeros
                             // are kept, so each string is full length with trailing NULs.

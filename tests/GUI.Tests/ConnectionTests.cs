@@ -9,7 +9,7 @@ using Xunit;
 namespace GUI.Tests
 {
     /// <summary>
-    /// Issue 3: connecting to units and sending every command, read back from the stand-in.
+    /// Connecting to units and sending every command, read back from the stand-in.
     /// </summary>
     public class ConnectionTests
     {

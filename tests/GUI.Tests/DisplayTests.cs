@@ -10,7 +10,7 @@ using Xunit;
 namespace GUI.Tests
 {
     /// <summary>
-    /// Issue 4: the unit's state on the form, configuration files and EDID files.
+    /// The unit's state on the form, configuration files and EDID files.
     /// </summary>
     public class DisplayTests
     {

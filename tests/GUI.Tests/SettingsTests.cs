@@ -8,7 +8,7 @@ using Xunit;
 namespace GUI.Tests
 {
     /// <summary>
-    /// Issue 3: every setting sends its command and value, group by group, and the tools.
+    /// Every setting sends its command and value, group by group, and the tools.
     /// </summary>
     public class SettingsTests
     {

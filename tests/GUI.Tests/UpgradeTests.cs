@@ -9,7 +9,7 @@ using Xunit;
 namespace GUI.Tests
 {
     /// <summary>
-    /// Issue 5: firmware and LAN updates through the bootloader.
+    /// Firmware and LAN updates through the bootloader.
     /// </summary>
     public class UpgradeTests
     {
